@@ -89,7 +89,7 @@ namespace DalvoNia
 
         public frmUltrasonic frmultrasonic;
         public frmElectromagnetic frmelectromagnetic;
-        public frmMST100 frmmst100;
+        public frmMST300 frmmst100;
         public frmMST300 frmmst300;
 
         string m_netIDforCurrentlySelected;
@@ -781,7 +781,7 @@ namespace DalvoNia
             frmelectromagnetic.Width = this.ClientRectangle.Width - pnlLeft.Width - pnlRight.Width - 5;
             frmelectromagnetic.Height = this.ClientRectangle.Height - pnlTop.Height - pnlBottom.Height - 5;
 
-            frmmst100 = new frmMST100(this);
+            frmmst100 = new frmMST300(this);
             frmmst100.MdiParent = this;
             frmmst100.Location = new Point(0, 0);
             frmmst100.Width = this.ClientRectangle.Width - pnlLeft.Width - pnlRight.Width - 5;

@@ -4,8 +4,11 @@ using System.Windows.Forms;
 
 namespace DalvoNia
 {
+    public enum FUNCTION_CODE { READ_HOLDING_REGISTER = 0x03, WRITE_HOLDING_REGISTER = 0x10 };
+
     public partial class frmMFCQSetup : Form
     {
+        Form1 form1inthisClass;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>

@@ -226,6 +226,12 @@ namespace DalvoNia
 
             return true;
         }
+
+        private bool IsHexNumber(string strText)
+        {
+            return strText.Length > 0 && System.Linq.Enumerable.All(strText, c => Uri.IsHexDigit(c));
+        }
+
         private void btnPoll_Click(object sender, EventArgs e)
         {
             tboxReceivedBytes.Text = "";

@@ -377,69 +377,7 @@ namespace DalvoNia
                 Sshort = form1inthisClass.TwoBytestoShort(b);
                 // Unit codes not listed here leave the combo box text unchanged. The write handler
                 // relies on the same table in reverse.
-                switch (Sshort)
-                {
-                    case 0x0011:
-                        cbox201C.Text = "L/M";
-                        break;
-                    case 0x0013:
-                        cbox201C.Text = "M3/H";
-                        break;
-                    case 0x0018:
-                        cbox201C.Text = "L/S";
-                        break;
-                    case 0x001C:
-                        cbox201C.Text = "M3/S";
-                        break;
-                    case 0x001D:
-                        cbox201C.Text = "M3/D";
-                        break;
-                    case 0x0046:
-                        cbox201C.Text = "G/S";
-                        break;
-                    case 0x0047:
-                        cbox201C.Text = "G/M";
-                        break;
-                    case 0x0048:
-                        cbox201C.Text = "G/H";
-                        break;
-                    case 0x0049:
-                        cbox201C.Text = "KG/S";
-                        break;
-                    case 0x004A:
-                        cbox201C.Text = "KG/M";
-                        break;
-                    case 0x004B:
-                        cbox201C.Text = "KG/H";
-                        break;
-                    case 0x004C:
-                        cbox201C.Text = "KG/D";
-                        break;
-                    case 0x004D:
-                        cbox201C.Text = "T/M";
-                        break;
-                    case 0x004E:
-                        cbox201C.Text = "T/H";
-                        break;
-                    case 0x004F:
-                        cbox201C.Text = "T/D";
-                        break;
-                    case 0x0083:
-                        cbox201C.Text = "M3/M";
-                        break;
-                    case 0x008A:
-                        cbox201C.Text = "L/H";
-                        break;
-                    case 0x00BC:
-                        cbox201C.Text = "NM3/H";
-                        break;
-                    case 0x00BD:
-                        cbox201C.Text = "NM3/M";
-                        break;
-                    case 0x00BE:
-                        cbox201C.Text = "NM3/S";
-                        break;
-                }
+                cbox201C.Text = FlowRateUnitText(Sshort) ?? cbox201C.Text;
                 SP = SP + Byte_Length * 2;
                 //201D
                 Byte_Length = 1;
@@ -447,27 +385,7 @@ namespace DalvoNia
                 Array.Copy(response, SP, b, 0, b.Length);
                 Sshort = form1inthisClass.TwoBytestoShort(b);
                 // The total-unit codes have no matching write mapping, so writing 0x201D sends 0.
-                switch (Sshort)
-                {
-                    case 0x29:
-                        cbox201D.Text = "L";
-                        break;
-                    case 0x2B:
-                        cbox201D.Text = "M3";
-                        break;
-                    case 0x3C:
-                        cbox201D.Text = "G";
-                        break;
-                    case 0x3D:
-                        cbox201D.Text = "KG";
-                        break;
-                    case 0x3E:
-                        cbox201D.Text = "T";
-                        break;
-                    case 0xAC:
-                        cbox201D.Text = "NM3";
-                        break;
-                }
+                cbox201D.Text = TotalUnitText(Sshort) ?? cbox201D.Text;
                 SP = SP + Byte_Length * 2;
 
                 //201E (Empty)
@@ -856,6 +774,80 @@ namespace DalvoNia
             // Selecting on click lets a read value be overtyped at once.
             txt.SelectAll();
             txt.Focus();
+        }
+
+        /// <summary>
+        /// Text of a unit code as the meter reports it; null for a code not in the table.
+        /// </summary>
+        public static string FlowRateUnitText(short Sshort)
+        {
+            switch (Sshort)
+            {
+                case 0x0011:
+                    return "L/M";
+                case 0x0013:
+                    return "M3/H";
+                case 0x0018:
+                    return "L/S";
+                case 0x001C:
+                    return "M3/S";
+                case 0x001D:
+                    return "M3/D";
+                case 0x0046:
+                    return "G/S";
+                case 0x0047:
+                    return "G/M";
+                case 0x0048:
+                    return "G/H";
+                case 0x0049:
+                    return "KG/S";
+                case 0x004A:
+                    return "KG/M";
+                case 0x004B:
+                    return "KG/H";
+                case 0x004C:
+                    return "KG/D";
+                case 0x004D:
+                    return "T/M";
+                case 0x004E:
+                    return "T/H";
+                case 0x004F:
+                    return "T/D";
+                case 0x0083:
+                    return "M3/M";
+                case 0x008A:
+                    return "L/H";
+                case 0x00BC:
+                    return "NM3/H";
+                case 0x00BD:
+                    return "NM3/M";
+                case 0x00BE:
+                    return "NM3/S";
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Text of a unit code as the meter reports it; null for a code not in the table.
+        /// </summary>
+        public static string TotalUnitText(short Sshort)
+        {
+            switch (Sshort)
+            {
+                case 0x29:
+                    return "L";
+                case 0x2B:
+                    return "M3";
+                case 0x3C:
+                    return "G";
+                case 0x3D:
+                    return "KG";
+                case 0x3E:
+                    return "T";
+                case 0xAC:
+                    return "NM3";
+            }
+            return null;
         }
 
         private void btnWrite_Click(object sender, EventArgs e)

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DalvoNia.Tests
+{
+    public class MainWindowTests
+    {
+        static T Load<T>(string strFile)
+        {
+            using (FileStream fs = File.OpenRead(strFile)) return (T)new BinaryFormatter().Deserialize(fs);
+        }
+
+        // J01
+        [Fact]
+        public void StartWritesDefaultFilesAndLaysOutTheWindow()
+        {
+            Ui.Run(() =>
+            {
+                Form1 form1 = Ui.StartForm1();
+                SetupIO setup = Load<SetupIO>("Setup_2050.bin");
+                Assert.Equal("Ultrasonic", setup.strMeterType);
+                Assert.Equal(LogMode.DoNotLog, setup.lmLogMode);
+                Assert.Equal("00:00:10", setup.strLogInterval);
+                Assert.Equal(9600, setup.nBaudrate);
+                Assert.Equal(7, setup.nDataBits);
+                Assert.Equal(Parity.None, setup.prParity);
+                Assert.Equal(2, setup.nSerialRetrialTimes);
+                Assert.Empty(Load<List<EquipParameters>>("EquipParam_2050.bin"));
+
+                Panel pnlLeft = Ui.Get<Panel>(form1, "pnlLeft");
+                Assert.Equal(DockStyle.Left, pnlLeft.Dock);
+                Assert.Contains("Coriolis", pnlLeft.Controls.Cast<Control>().Select(c => c.Text));
+                Assert.Equal(9, pnlLeft.Controls.Count);
+                Assert.Equal(DockStyle.Right, Ui.Get<Panel>(form1, "pnlRight").Dock);
+                Assert.False(Ui.Get<Panel>(form1, "pnl_RegisterMeter").Visible);
+                Label lblClock = Ui.Get<Label>(form1, "lblClock");
+                Assert.True(Ui.PumpUntil(() => lblClock.Text.Length > 0, 2000));
+
+                form1.m_SetupIO.strMeterType = "Vortex";
+                form1.Close();
+                Assert.Equal("Vortex", Load<SetupIO>("Setup_2050.bin").strMeterType);
+            });
+        }
+
+        static void AddMeter(Form1 form1, string strNo, string strName, string strType)
+        {
+            Ui.Get<TextBox>(form1, "tboxMeterRegMeterNo").Text = strNo;
+            Ui.Get<TextBox>(form1, "tboxMeterRegMeterName").Text = strName;
+            ComboBox cbox = Ui.Get<ComboBox>(form1, "cboxMeterType");
+            cbox.SelectedIndex = cbox.Items.IndexOf(strType);
+            Ui.Click(form1, "AddMeter");
+        }
+
+        // J02
+        [Fact]
+        public void RegisteredMetersAreSavedAndGetSortedPanels()
+        {
+            Ui.Run(() =>
+            {
+                Form1 form1 = Ui.StartForm1();
+                Ui.Click(form1, "btnAddEditMeter_FromBinaryFile_Click");
+                Assert.True(Ui.Get<Panel>(form1, "pnl_RegisterMeter").Visible);
+                AddMeter(form1, "7", "Line B", "Vortex");
+                AddMeter(form1, "3", "Line A", "Electromagnetic");
+                Ui.Click(form1, "SaveAndResart");
+
+                List<EquipParameters> saved = Load<List<EquipParameters>>("EquipParam_2050.bin");
+                Assert.Equal(new short[] { 7, 3 }, saved.Select(p => p.NetID));
+                Panel pnlRight = Ui.Get<Panel>(form1, "pnlRight");
+                List<uctrl_Meter> panels = pnlRight.Controls.Cast<uctrl_Meter>().OrderBy(p => p.Top).ToList();
+                Assert.Equal(new[] { "Line A", "Line B" }, panels.Select(p => p.lblMeterName.Text));
+                Assert.Equal(3, form1.m_lstEquipParams[0].NetID);
+            });
+        }
+
+        [Fact]
+        public void RegistrationRefusesAnEmptyFieldAndADuplicateNumber()
+        {
+            Ui.Run(() =>
+            {
+                Form1 form1 = Ui.StartForm1();
+                Ui.Click(form1, "btnAddEditMeter_FromBinaryFile_Click");
+                ListView lview = Ui.Get<ListView>(form1, "pnl_MeterReg_lview");
+                AddMeter(form1, "5", "", "Turbine");
+                Label lblMessage = Ui.Get<Label>(form1, "lblMeterRegMessage");
+                Assert.Equal(Ui.Res(form1, "String11"), lblMessage.Text);
+                Assert.Equal(Color.Red, lblMessage.ForeColor);
+                Assert.Empty(lview.Items);
+
+                AddMeter(form1, "5", "Line A", "Turbine");
+                List<string> messages = Ui.WithDialogs(() => AddMeter(form1, "5", "Line B", "Vortex"));
+                Assert.Equal(new[] { Ui.Res(form1, "String12") }, messages);
+                Assert.Single(lview.Items);
+            });
+        }
+    }
+}
