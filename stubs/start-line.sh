@@ -9,6 +9,7 @@ DIR="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 OUT="$DIR/bin"
 PIDS="$OUT/line.pids"
 SIM=simulator/bin/Release/net10.0/simulator.dll
+BUS="${LINE_BUS:-/dev/ttyUSB90}" ANALOG="${LINE_ANALOG:-/dev/ttyUSB91}"   # other names let several runs share a machine
 export DOTNET_NOLOGO=1 DOTNET_CLI_TELEMETRY_OPTOUT=1
 
 if [ -f "$PIDS" ]; then
@@ -21,12 +22,13 @@ fi
 cd "$DIR" || exit 1
 mkdir -p "$OUT"
 [ "$OUT/ptyshim.so" -nt ptyshim.c ] || gcc -shared -fPIC -o "$OUT/ptyshim.so" ptyshim.c -ldl >&2 || exit 1
-[ "$SIM" -nt simulator/Program.cs ] || dotnet build simulator -c Release -nologo -v q >&2 || exit 1
+[ "$SIM" -nt simulator/Program.cs ] && [ "$SIM" -nt simulator/simulator.csproj ] ||
+    dotnet build simulator -c Release -nologo -v q >&2 || exit 1
 
-socat pty,raw,echo=0,link=/dev/ttyUSB90 EXEC:"dotnet $SIM meters.txt history.txt" >&2 &
+socat pty,raw,echo=0,link=$BUS EXEC:"dotnet $SIM meters.txt history.txt" >&2 &
 echo $! >> "$PIDS"
-socat pty,raw,echo=0,link=/dev/ttyUSB91 EXEC:"dotnet $SIM analog.txt" >&2 &
+socat pty,raw,echo=0,link=$ANALOG EXEC:"dotnet $SIM analog.txt" >&2 &
 echo $! >> "$PIDS"
-for i in $(seq 100); do [ -e /dev/ttyUSB90 ] && [ -e /dev/ttyUSB91 ] && break; sleep 0.1; done
-[ -e /dev/ttyUSB90 ] && [ -e /dev/ttyUSB91 ] || { echo "start-line.sh: the pty links did not appear" >&2; exit 1; }
+for i in $(seq 100); do [ -e "$BUS" ] && [ -e "$ANALOG" ] && break; sleep 0.1; done
+[ -e "$BUS" ] && [ -e "$ANALOG" ] || { echo "start-line.sh: the pty links did not appear" >&2; exit 1; }
 echo "export LD_PRELOAD=$OUT/ptyshim.so"

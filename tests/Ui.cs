@@ -158,6 +158,45 @@ namespace DalvoNia.Tests
             return field != null ? (string)field.GetValue(box) : box.Text;
         }
 
+        /// <summary>The meter bus of the serial-line stand-in (stubs/start-line.sh).</summary>
+        public static string BusPort { get { return Environment.GetEnvironmentVariable("LINE_BUS") ?? "/dev/ttyUSB90"; } }
+        public static string AnalogPort { get { return Environment.GetEnvironmentVariable("LINE_ANALOG") ?? "/dev/ttyUSB91"; } }
+
+        /// <summary>Registers meters through the registration panel: (number, name, meter type).</summary>
+        public static void Register(Form1 form1, params string[][] meters)
+        {
+            Click(form1, "btnAddEditMeter_FromBinaryFile_Click");
+            foreach (string[] meter in meters)
+            {
+                Get<TextBox>(form1, "tboxMeterRegMeterNo").Text = meter[0];
+                Get<TextBox>(form1, "tboxMeterRegMeterName").Text = meter[1];
+                ComboBox cbox = Get<ComboBox>(form1, "cboxMeterType");
+                cbox.SelectedIndex = cbox.Items.IndexOf(meter[2]);
+                Click(form1, "AddMeter");
+            }
+            Click(form1, "SaveAndResart");
+        }
+
+        /// <summary>Connects the meter bus through btnConnectSerial and frmSerialConnect.</summary>
+        public static void Connect(Form1 form1, string strPort = null, string strBaudrate = "9600")
+        {
+            WithDialogs(() => Click(form1, "btnConnectSerial_Click"), form =>
+            {
+                if (!(form is frmSerialConnect)) return false;
+                Get<ComboBox>(form, "cboxCOMPort").SelectedItem = strPort ?? BusPort;
+                Get<ComboBox>(form, "cboxBaudrate").SelectedItem = strBaudrate;
+                Get<Button>(form, "btnConnect").PerformClick();
+                return true;
+            });
+        }
+
+        /// <summary>One tick of Form1's poll timer: polls the next meter in turn.</summary>
+        public static void PollOnce(Form1 form1)
+        {
+            Click(form1, "timerPoll_Tick");
+            Pump(50);
+        }
+
         public static string Res(Form1 form1, string key)
         {
             return form1.m_ResMan.GetString(key, form1.m_CulInf);

@@ -101,7 +101,7 @@ class Simulator
             case 5: Table(coils, id)[start] = qty != 0; break;
             case 6: Table(regs, id)[start] = (ushort)qty; break;
             case 16:
-                for (int i = 0; i < qty; i++) Table(regs, id)[start + i] = (ushort)(b[7 + 2 * i] << 8 | b[8 + 2 * i]);
+                for (int i = 0; i < b[6] / 2; i++) Table(regs, id)[start + i] = (ushort)(b[7 + 2 * i] << 8 | b[8 + 2 * i]);
                 break;
             default: return len;
         }
