@@ -867,6 +867,7 @@ namespace DalvoNia
             LinkLabel.Link link = new LinkLabel.Link();
             link.LinkData = "http://www.flowmeters.example/";
             linkLabel1.Links.Add(link);
+            link.Length = linkLabel1.Text.Length;
         }
 
         private void Form1_Resize(object sender, EventArgs e)
@@ -1465,7 +1466,7 @@ namespace DalvoNia
         
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            
+            System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)

@@ -139,8 +139,8 @@ namespace DalvoNia
                     if (m_strViewMode != "ViewAllMode")
                     {
                         // Jet date literals stand for midnight, so the range runs from midnight of
-                        // the day before the start to midnight after the end day.
-                        strTERM = "WHERE DateTime BETWEEN #" + dateTimePickerStart.Value.AddDays(-1).ToString("yyyy-MM-dd")
+                        // the start day to midnight after the end day.
+                        strTERM = "WHERE DateTime BETWEEN #" + dateTimePickerStart.Value.ToString("yyyy-MM-dd")
                             + "#  AND #" + dateTimePickerEnd.Value.AddDays(1).ToString("yyyy-MM-dd") + "# ";
 
                         // OleDb parameters are positional: the "?" is filled by order, and the

@@ -61,6 +61,7 @@ namespace DalvoNia
             // -32768..32767, after the log settings above are already stored.
             form1inthisClass.m_SetupIO.nSerialRetrialTimes = Convert.ToInt16(tboxSerialCommRetrialTimes.Text);
 
+            DialogResult = DialogResult.Yes;
             Close();
         }
 

@@ -100,5 +100,27 @@ namespace DalvoNia.Tests
                 Assert.Single(lview.Items);
             });
         }
+
+        // J12
+        [Fact]
+        public void TheLinkHandsItsLinkDataToTheSystem()
+        {
+            Ui.Run(() =>
+            {
+                Form1 form1 = Ui.StartForm1();
+                LinkLabel linkLabel1 = Ui.Get<LinkLabel>(form1, "linkLabel1");
+                LinkLabel.Link link = linkLabel1.Links.Cast<LinkLabel.Link>().Single();
+                Assert.Equal("http://www.flowmeters.example/", link.LinkData);
+                Assert.Equal(linkLabel1.Text.Length, link.Length);
+
+                // The system opens what it is handed; a script stands in for the web page here.
+                string strScript = Path.GetFullPath("open.sh");
+                File.WriteAllText(strScript, "#!/bin/sh\necho opened > \"" + Path.GetFullPath("opened.txt") + "\"\n");
+                System.Diagnostics.Process.Start("chmod", "+x " + strScript).WaitForExit();
+                link.LinkData = strScript;
+                Ui.Call(form1, "linkLabel1_LinkClicked", linkLabel1, new LinkLabelLinkClickedEventArgs(link));
+                Assert.True(Ui.PumpUntil(() => File.Exists("opened.txt"), 5000));
+            });
+        }
     }
 }
