@@ -535,10 +535,6 @@ namespace DalvoNia
               
                     startidx += nByteLen * 2;
 
-                    // The timestamp is set only in the heat layout. A flow poll leaves dtLastLog
-                    // unchanged.
-                    equipparam.dtLastLog = DateTime.Now;
-
                     if (form1inthisClass.m_lstEquipParams[form1inthisClass.m_nCurrentMeter].NetID == equipparam.NetID)
                     {
                         DelegateUpdateUI(equipparam);

@@ -325,9 +325,6 @@ namespace DalvoNia
                 return false;
             }
 
-            // Update the data.
-            equipparam.dtLastLog = DateTime.Now;
-
             // UpdateUI sets labels without Invoke, so this path relies on being called on the
             // form's own thread. PollAMeterMST200 goes through DelegateUpdateUI instead.
             UpdateUI(equipparam);
