@@ -79,12 +79,14 @@ namespace DalvoNia
             resources.ApplyResources(this.btnClose, "btnClose");
             this.btnClose.Name = "btnClose";
             this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnExportToExcel
             // 
             resources.ApplyResources(this.btnExportToExcel, "btnExportToExcel");
             this.btnExportToExcel.Name = "btnExportToExcel";
             this.btnExportToExcel.UseVisualStyleBackColor = true;
+            this.btnExportToExcel.Click += new System.EventHandler(this.btnExportToExcel_Click);
             // 
             // dataGridView1
             // 
@@ -490,6 +492,22 @@ namespace DalvoNia
         private void frmDownloadHA_Load(object sender, EventArgs e)
         {
             ProcessHAData(m_strRawData);
+        }
+
+        private void btnExportToExcel_Click(object sender, EventArgs e)
+        {
+            frmProgressBar f = new frmProgressBar(form1inthisClass);
+            f.strMeterNo = "NA";
+            f.strDataViewType = "NA";
+            f.strStartDate = "NA";
+            f.strEndDate = "NA";
+            f.dataGridViewLogData = dataGridView1;
+            f.ShowDialog();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }

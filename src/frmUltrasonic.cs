@@ -337,12 +337,11 @@ namespace DalvoNia
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // #3 Int Reading - Totalizer Unit,Pulse Value,Pulse Time
-                nRegAddrSize = 1;
+                nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
                 System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
-                // This single register is skipped over without being stored, but the offset still
-                // advances 2 bytes to keep later fields aligned.
+                // These two registers are skipped over without being stored.
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
 
@@ -354,11 +353,6 @@ namespace DalvoNia
                 // This 4-byte block is passed to long_normal without the byte reversal used for
                 // the floats.
                 equipparam.VolumeFTP = form1inthisClass.long_normal(dataInBytes);
-                nBAIndex = nBAIndex + nRegAddrSize * 2;
-
-                // long
-                nRegAddrSize = 1;
-                // One register is skipped here without reading it.
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // Float
@@ -374,7 +368,6 @@ namespace DalvoNia
 
                 // #9-10 Negative flow total Reading
                 // Long
-                nBAIndex = nBAIndex - 2;
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
                 System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
@@ -395,15 +388,14 @@ namespace DalvoNia
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
                 System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
-                System.Array.Reverse(dataInBytes);
-                // This block is also read only to move the offset forward.
+                equipparam.ETP = form1inthisClass.long_normal(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
                 System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
-                equipparam.ETP = form1inthisClass.long_normal(dataInBytes);
+                System.Array.Reverse(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // 13-14 Negative Energy Total Reading
@@ -411,14 +403,14 @@ namespace DalvoNia
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
                 System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
-                System.Array.Reverse(dataInBytes);
+                equipparam.ETN = form1inthisClass.long_normal(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
                 System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
-                equipparam.ETN = form1inthisClass.long_normal(dataInBytes);
+                System.Array.Reverse(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // 15-16 Net Flow Total Reading
@@ -426,20 +418,8 @@ namespace DalvoNia
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
                 System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
-                System.Array.Reverse(dataInBytes);
-                nBAIndex = nBAIndex + nRegAddrSize * 2;
-
-                // Float
-                nRegAddrSize = 2;
-                dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 equipparam.VolumeFT = form1inthisClass.long_normal(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
-
-
-                // 17-18 Negative Energy Totalr Reading
-                // pad with 2 bytes
-                nBAIndex = nBAIndex + 2;
 
                 // Float
                 nRegAddrSize = 2;
@@ -450,7 +430,6 @@ namespace DalvoNia
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // 19-20 Net Energy Total Reading
-                nBAIndex = nBAIndex - 2;
                 // Long
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
@@ -465,9 +444,6 @@ namespace DalvoNia
                 System.Array.Reverse(dataInBytes);
                 equipparam.ET += BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
-
-                // pad with 2 bytes
-                nBAIndex = nBAIndex + 2;
 
                 // #21-22 T1 Temp
                 // Float

@@ -602,9 +602,6 @@ namespace DalvoNia
                     iValue = (Int16)cbox.SelectedIndex;
 
                 baValue = form1inthisClass.ShortTo2Bytes(iValue);
-                // The two bytes are reversed before sending. The float path below sends
-                // FloatTo4BytesIEEE output without reversing.
-                Array.Reverse(baValue);
                 form1inthisClass.MODBUSWriteSingleRegister((byte)Convert.ToInt16(cboxNetID.Text), 16, iDec, iQty, baValue);
             }
             else
