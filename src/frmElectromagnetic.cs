@@ -382,7 +382,7 @@ namespace DalvoNia
                     nPOSDecimal = form1inthisClass.float_inverse(bytenarray);
                     startidx += nByteLen * 2;
 
-                    equipparam.VolumeFTP = (nPOSInt + nPOSDecimal);
+                    equipparam.VolumeFT = equipparam.VolumeFTP = (nPOSInt + nPOSDecimal);
 
                     //적산음수int
                     nByteLen = 2; //4 bytes = float

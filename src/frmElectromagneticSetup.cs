@@ -163,9 +163,6 @@ namespace DalvoNia
                     iVal = Convert.ToInt16(cbox.SelectedIndex);
                 }
                 pBuf = form1inthisClass.ShortTo2Bytes(iVal);
-                // Bytes are reversed before the single-register write, but the float path below
-                // sends its bytes unchanged.
-                Array.Reverse(pBuf);
                 form1inthisClass.MODBUSWriteSingleRegister((byte)Convert.ToInt16(cboxNetID.Text), 6, regDec, regQty, pBuf);
             }
             else // regQty == 2 // 4Bytes

@@ -615,9 +615,6 @@ namespace DalvoNia
                 }
                 tempB = form1inthisClass.ShortTo2Bytes(num2);
 
-                // The byte order from ShortTo2Bytes is reversed before sending; the register bytes
-                // on the wire must come out in the order the device expects.
-                Array.Reverse(tempB);
                 form1inthisClass.MODBUSWriteSingleRegister((byte)Convert.ToInt16(cboxNetID.Text), 0x10, Dec, Qty, tempB);
             }
             else
