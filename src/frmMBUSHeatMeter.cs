@@ -225,7 +225,7 @@ namespace DalvoNia
         /// Polls one meter. First it refreshes T3 and T4 from the analog module, but only if that
         /// port has been opened. Then it sends a request over the main form's serial port and
         /// decodes the reply into equipparam. It returns false only when the main port is closed or
-        /// NetID is not 12 characters. Every other outcome returns true.
+        /// NetID is negative. Every other outcome returns true.
         /// </summary>
         public bool PollAMeter(ref EquipParameters equipparam)
         {
@@ -235,9 +235,9 @@ namespace DalvoNia
             }
 
             if (!form1inthisClass.m_SerialPort.IsOpen) return false;
-            // The address build below reads six two-character slices, so NetID must be exactly 12
-            // characters.
-            if (equipparam.NetID.ToString().Length != 12) return false;
+            // The address build below reads six two-character slices of NetID as 12-digit,
+            // zero-padded text.
+            if (equipparam.NetID.ToString("D12").Length != 12) return false;
             form1inthisClass.m_SerialPort.DiscardOutBuffer();
             form1inthisClass.m_SerialPort.DiscardInBuffer();
 
@@ -245,13 +245,13 @@ namespace DalvoNia
             baReq[0] = System.Convert.ToByte(0x68);                     // Start byte
             baReq[1] = System.Convert.ToByte(0x20);
             // The NetID digits are taken as hex pairs in reverse order, last pair first. For
-            // example, "112233445566" gives bytes 0x66, 0x55, 0x44, 0x33, 0x22, 0x11.
-            baReq[2] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString().Substring(10, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[3] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString().Substring(8, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[4] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString().Substring(6, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[5] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString().Substring(4, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[6] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString().Substring(2, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[7] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString().Substring(0, 2), System.Globalization.NumberStyles.HexNumber));
+            // example, 12345 ("000000012345") gives bytes 0x45, 0x23, 0x01, 0x00, 0x00, 0x00.
+            baReq[2] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(10, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[3] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(8, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[4] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(6, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[5] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(4, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[6] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(2, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[7] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(0, 2), System.Globalization.NumberStyles.HexNumber));
             baReq[8] = System.Convert.ToByte(0x0);                     // COM
             baReq[9] = System.Convert.ToByte(0x1);                     // CI
             baReq[10] = System.Convert.ToByte(0x3);                     // Data
@@ -285,7 +285,7 @@ namespace DalvoNia
                 // Check if Response is valid
                 if (i != 79)
                 {
-                    return true;
+                    return false;
                 }
 
                 // Each value is read as packed digits, least significant byte first. The bytes are
@@ -293,7 +293,7 @@ namespace DalvoNia
                 // part after the decimal point. For example, bytes 34..37 = 0x78, 0x56, 0x34, 0x12
                 // give 123456.78. The byte after the value is its unit code, matched by its hex
                 // text.
-                equipparam.ET = System.Convert.ToSingle(baResp[37].ToString("X") + baResp[36].ToString("X") + baResp[35].ToString("X") + "." + baResp[34].ToString("X"));
+                equipparam.ET = System.Convert.ToSingle(baResp[37].ToString("X2") + baResp[36].ToString("X2") + baResp[35].ToString("X2") + "." + baResp[34].ToString("X2"));
                 String strUnit = baResp[38].ToString("X");
                 switch (strUnit)
                 {
@@ -328,7 +328,7 @@ namespace DalvoNia
                         break;
                 }
  
-                equipparam.ET = System.Convert.ToSingle(baResp[42].ToString("X") + baResp[41].ToString("X") + baResp[40].ToString("X") + "." + baResp[39].ToString("X"));
+                equipparam.ET = System.Convert.ToSingle(baResp[42].ToString("X2") + baResp[41].ToString("X2") + baResp[40].ToString("X2") + "." + baResp[39].ToString("X2"));
                 strUnit = baResp[43].ToString("X");
                 switch (strUnit)
                 {
@@ -361,7 +361,7 @@ namespace DalvoNia
                         break;
                 }
 
-                equipparam.EFR = System.Convert.ToSingle(baResp[47].ToString("X") + baResp[46].ToString("X") + baResp[45].ToString("X") + "." + baResp[44].ToString("X"));
+                equipparam.EFR = System.Convert.ToSingle(baResp[47].ToString("X2") + baResp[46].ToString("X2") + baResp[45].ToString("X2") + "." + baResp[44].ToString("X2"));
                 strUnit = baResp[48].ToString("X");
                 switch (strUnit)
                 {
@@ -376,7 +376,7 @@ namespace DalvoNia
                         break;
                 }
 
-                equipparam.VolumeFlowRate = System.Convert.ToSingle(baResp[52].ToString("X") + baResp[51].ToString("X") + baResp[50].ToString("X") + "." + baResp[49].ToString("X"));
+                equipparam.VolumeFlowRate = System.Convert.ToSingle(baResp[52].ToString("X2") + baResp[51].ToString("X2") + baResp[50].ToString("X2") + "." + baResp[49].ToString("X2"));
                 strUnit = baResp[53].ToString("X");
                 switch (strUnit)
                 {
@@ -388,7 +388,7 @@ namespace DalvoNia
                         break;
                 }
 
-                equipparam.VolumeFT = System.Convert.ToSingle(baResp[57].ToString("X") + baResp[56].ToString("X") + baResp[55].ToString("X") + "." + baResp[54].ToString("X"));
+                equipparam.VolumeFT = System.Convert.ToSingle(baResp[57].ToString("X2") + baResp[56].ToString("X2") + baResp[55].ToString("X2") + "." + baResp[54].ToString("X2"));
                 strUnit = baResp[58].ToString("X");
                 switch (strUnit)
                 {
@@ -401,8 +401,8 @@ namespace DalvoNia
                 }
 
                 // Temperatures use three bytes: two before the decimal point and one after.
-                equipparam.T1 = System.Convert.ToSingle(baResp[61].ToString("X") + baResp[60].ToString("X") + "." + baResp[59].ToString("X"));
-                equipparam.T2 = System.Convert.ToSingle(baResp[64].ToString("X") + baResp[63].ToString("X") + "." + baResp[62].ToString("X"));
+                equipparam.T1 = System.Convert.ToSingle(baResp[61].ToString("X2") + baResp[60].ToString("X2") + "." + baResp[59].ToString("X2"));
+                equipparam.T2 = System.Convert.ToSingle(baResp[64].ToString("X2") + baResp[63].ToString("X2") + "." + baResp[62].ToString("X2"));
             }
             catch (Exception ex)
             {
@@ -429,7 +429,7 @@ namespace DalvoNia
             lblMeterName.Text = equipparam.EquipName;
 
             lblFlowRate.Text = equipparam.VolumeFlowRate.ToString("0.00") + " " + equipparam.VolumeFlowRateUnit;
-            lblPosTotal.Text = equipparam.VolumeFTP + " " + equipparam.VolumeFTUnit;
+            lblPosTotal.Text = equipparam.VolumeFT + " " + equipparam.VolumeFTUnit;
             lblEFR.Text = equipparam.EFR + " " + equipparam.EFRUnit;
             lblET.Text = equipparam.ET + " " + equipparam.ETUnit;
             lblT1.Text = equipparam.T1.ToString("0.00") + "℃";

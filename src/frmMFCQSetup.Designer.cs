@@ -2065,7 +2065,7 @@ namespace DalvoNia
             // btn204E
             // 
             this.btn204E.Location = new System.Drawing.Point(665, 468);
-            this.btn204E.Name = "btn204E";
+            this.btn204E.Name = "btn103";
             this.btn204E.Size = new System.Drawing.Size(41, 23);
             this.btn204E.TabIndex = 226;
             this.btn204E.Text = "Write";

@@ -199,13 +199,13 @@ namespace DalvoNia
 
         /// <summary>
         /// Finds the quantity label, decimal address label and input control by the part of the
-        /// button name that starts at index 3 (four characters). Both labels must exist, or the
+        /// button name after "btn" (the register number). Both labels must exist, or the
         /// label text read throws.
         /// </summary>
         private void btnWrite_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
-            string strLast2Char = btn.Name.Substring(3, 4);
+            string strLast2Char = btn.Name.Substring(3);
             Label lblQty = this.Controls.Find("lblQty" + strLast2Char, true).FirstOrDefault() as Label; 
             Label lblDec = this.Controls.Find("lblDec" + strLast2Char, true).FirstOrDefault() as Label;
             // Both labels must hold numbers that fit a short, or Convert.ToInt16 throws before
@@ -311,9 +311,6 @@ namespace DalvoNia
                 }
 
                 aValue = form1inthisClass.ShortTo2Bytes(sValue);
-                // The bytes are reversed before the write, so their order must stay in step with
-                // what ShortTo2Bytes returns. The float path below does no reversal.
-                Array.Reverse(aValue);
 
                 form1inthisClass.MODBUSWriteSingleRegister((Byte)Convert.ToInt16(cboxNetID.Text), (int)FUNCTION_CODE.WRITE_HOLDING_REGISTER, decAddr, qantity, aValue);
             }
@@ -327,7 +324,7 @@ namespace DalvoNia
                     return;
                 }
 
-                aValue = form1inthisClass.FloatTo4Bytes(fValue);
+                aValue = form1inthisClass.FloatTo4BytesIEEE(fValue);
                 form1inthisClass.MODBUSWriteMultipleRegisters((Byte)Convert.ToInt16(cboxNetID.Text), (int)FUNCTION_CODE.WRITE_HOLDING_REGISTER, decAddr, qantity, aValue);
             }
 
