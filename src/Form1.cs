@@ -1232,6 +1232,14 @@ namespace DalvoNia
                     ShowTurbine(null, null);
                     frmturbine.DelegateUpdateUI(equipparam);
                     break;
+                case "Flow Computer":
+                    ShowMFCQ(null, null);
+                    frmmfcq.DelegateUpdateUI(equipparam);
+                    break;
+                case "Coriolis Mass Flow Meter":
+                    ShowCoriolis(null, null);
+                    frmcoriolis.DelegateUpdateUI(equipparam);
+                    break;
             }
         }
         #endregion
@@ -1547,6 +1555,9 @@ namespace DalvoNia
                     break;
                 case "Flow Computer":
                     ShowMFCQ(null, null);
+                    break;
+                case "Coriolis Mass Flow Meter":
+                    ShowCoriolis(null, null);
                     break;
                 default: break;
             }
@@ -1994,6 +2005,7 @@ namespace DalvoNia
                     {
                         Array.Resize<byte>(ref response, byteCount);
                     }
+                    break;
                 }
             }
         }
