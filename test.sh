@@ -3,7 +3,7 @@
 cd "$(dirname "$0")"
 export MONO_IOMAP=all DOTNET_NOLOGO=1 DOTNET_CLI_TELEMETRY_OPTOUT=1
 eval "$(bash stubs/start-line.sh)" || exit 1
-xvfb-run -a dotnet test tests -nologo
+xvfb-run -a dotnet test tests -nologo --logger "console;verbosity=normal"
 rc=$?
 bash stubs/start-line.sh stop
 exit $rc

@@ -271,6 +271,7 @@ namespace DalvoNia
             this.Name = "frmCoriolis";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Coriolis Mass Flow Meter";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCoriolis_FormClosing);
             this.ResumeLayout(false);

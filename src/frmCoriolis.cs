@@ -82,7 +82,8 @@ namespace DalvoNia
             equipparam.MassFTUnit = strUnit[4];
             equipparam.VolumeFTUnit = strUnit[5];
 
-            DelegateUpdateUI(equipparam);
+            if (form1inthisClass.m_lstEquipParams[form1inthisClass.m_nCurrentMeter].NetID == equipparam.NetID)
+                DelegateUpdateUI(equipparam);
             return true;
         }
 

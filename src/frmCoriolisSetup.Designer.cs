@@ -727,6 +727,7 @@ namespace DalvoNia
             this.btnClose.TabIndex = 229;
             this.btnClose.Text = "Close";
             this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // cboxcoil0011
             // 

@@ -113,17 +113,16 @@ namespace DalvoNia
                     return;
                 }
 
-                // The coil reply packs bits MSB-first per byte here: bit i is taken from byte i/8
-                // at position 7 - i%8. For example, i = 2 gives byte 0, bit 5, and i = 16 gives
-                // byte 2, bit 7.
+                // The reply starts at coil 8 and packs coils least significant bit first, so coil
+                // 10 + i is bit (i + 2) % 8 of byte (i + 2) / 8; coil 26 is byte 2, bit 2.
                 for (int i = 0; i < 20; i++)
                 {
                     // nBitLoc is the zero-based coil offset (10 + i). Only offsets 10, 12 and 26
                     // drive a control; every other bit is read and ignored.
                     int nBitLoc = 10 + i;
-                    int nBytesIndex = i / 8;
+                    int nBytesIndex = (i + 2) / 8;
 
-                    byte bytePlace = Convert.ToByte(7 - i % 8);
+                    byte bytePlace = Convert.ToByte((i + 2) % 8);
 
                     bool bBit = ((LED_DATA[nBytesIndex] & (1 << bytePlace)) == 0) ? false : true;
 
@@ -318,6 +317,11 @@ namespace DalvoNia
             }
         }
 
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         private void frmCoriolisSetup_Load(object sender, EventArgs e)
         {
             FillcboxNetID();
@@ -379,10 +383,20 @@ namespace DalvoNia
             reqCount = 1;
             writeValBytes = new byte[reqCount * 2];
 
-            if (btn.Name == "btncoil001" || btn.Name == "btncoil0003" || btn.Name == "btncoil0011" || btn.Name == "btncoil0013" || btn.Name == "btncoil0027")
+            if (btn.Name == "btncoil0001" || btn.Name == "btncoil0003" || btn.Name == "btncoil0011" || btn.Name == "btncoil0013" || btn.Name == "btncoil0027")
             {
                 switch (btn.Name)
                 {
+
+                    case "btncoil0001":
+
+                        startRegister = 0;
+
+                        writeValBytes = BitConverter.GetBytes((ushort)Convert.ToInt16(tboxcoil0001.Text)); //int to bytes
+
+                        Array.Reverse(writeValBytes);
+
+                        break;
 
                     case "btncoil0003":
 
@@ -394,6 +408,36 @@ namespace DalvoNia
 
                         // BitConverter gives little-endian bytes on Windows, so reversing puts the
                         // high byte first, as Modbus sends it. For example, 255 becomes 00 FF.
+                        Array.Reverse(writeValBytes);
+
+                        break;
+
+                    case "btncoil0011":
+
+                        startRegister = 10;
+
+                        writeValBytes = BitConverter.GetBytes((ushort)cboxcoil0011.SelectedIndex); //int to bytes
+
+                        Array.Reverse(writeValBytes);
+
+                        break;
+
+                    case "btncoil0013":
+
+                        startRegister = 12;
+
+                        writeValBytes = BitConverter.GetBytes((ushort)cboxcoil0013.SelectedIndex); //int to bytes
+
+                        Array.Reverse(writeValBytes);
+
+                        break;
+
+                    case "btncoil0027":
+
+                        startRegister = 26;
+
+                        writeValBytes = BitConverter.GetBytes((ushort)cboxcoil0027.SelectedIndex); //int to bytes
+
                         Array.Reverse(writeValBytes);
 
                         break;

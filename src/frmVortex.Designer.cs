@@ -163,6 +163,7 @@ namespace DalvoNia
             this.Name = "frmVortex";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Vortex Flow Meter";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmVortex_FormClosing);
             this.ResumeLayout(false);

@@ -58,7 +58,8 @@ namespace DalvoNia
             Array.Copy(bytedata, 2, tempbyte1, 0, 2);
             equipparam.VolumeFTUnit = frmVortexSetup.TotalUnitText(form1inthisClass.TwoBytestoShort(tempbyte1));
 
-            DelegateUpdateUI(equipparam);
+            if (form1inthisClass.m_lstEquipParams[form1inthisClass.m_nCurrentMeter].NetID == equipparam.NetID)
+                DelegateUpdateUI(equipparam);
             return true;
         }
 

@@ -888,15 +888,18 @@ namespace DalvoNia
                 }
 
                 // Rows with a combo box have no text box, so WriteT stays 0 unless an address case
-                // below sets it. Only 0x2001 and 0x201C are mapped. For other combo rows, such as
-                // 0x2020, 0x2021 and 0x2045, a write sends 0 whatever item is chosen.
+                // below sets it. Combo rows not mapped here, such as 0x2002 and 0x2045, send 0.
                 if (cbox != null)
                 {
                     switch (Addr)
                     {
-                        // The flow mode is written as the list position, which matches the read
-                        // side that sets SelectedIndex straight from the register value.
+                        // These are written as the list position, which matches the read side that
+                        // takes the register value as the item's index.
                         case 0x2001:
+                        case 0x2020:
+                        case 0x2021:
+                        case 0x203B:
+                        case 0x203C:
                             WriteT = (short)cbox.SelectedIndex;
                             break;
                         case 0x201C:
@@ -970,10 +973,7 @@ namespace DalvoNia
                     }
                 }
 
-                // The two bytes are reversed before sending. Together with the read side, this
-                // keeps the register image in the same byte order the meter reports.
                 byte[] b = form1inthisClass.ShortTo2Bytes(WriteT);
-                Array.Reverse(b);
 
                 // Single-register writes also go out with function code 0x10 and the quantity from
                 // the label.

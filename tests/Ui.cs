@@ -140,9 +140,16 @@ namespace DalvoNia.Tests
                         messages.Add(MessageText(form));
                         form.Close();
                     }
-                    else if (s_Dialogs.Count > 0 && s_Dialogs[0](form))
+                    else if (s_Dialogs.Count > 0)
                     {
+                        // Run outside the tick, so that this timer goes on closing the message
+                        // boxes that the handler's own clicks open.
+                        Func<Form, bool> handler = s_Dialogs[0];
                         s_Dialogs.RemoveAt(0);
+                        form.BeginInvoke((Action)(() =>
+                        {
+                            if (!handler(form)) s_Dialogs.Insert(0, handler);
+                        }));
                     }
                 }
             };
