@@ -237,7 +237,8 @@ namespace DalvoNia
             if (!form1inthisClass.m_SerialPort.IsOpen) return false;
             // The address build below reads six two-character slices of NetID as 12-digit,
             // zero-padded text.
-            if (equipparam.NetID.ToString("D12").Length != 12) return false;
+            string strNetID = equipparam.NetID.ToString("D12");
+            if (strNetID.Length != 12) return false;
             form1inthisClass.m_SerialPort.DiscardOutBuffer();
             form1inthisClass.m_SerialPort.DiscardInBuffer();
 
@@ -246,12 +247,12 @@ namespace DalvoNia
             baReq[1] = System.Convert.ToByte(0x20);
             // The NetID digits are taken as hex pairs in reverse order, last pair first. For
             // example, 12345 ("000000012345") gives bytes 0x45, 0x23, 0x01, 0x00, 0x00, 0x00.
-            baReq[2] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(10, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[3] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(8, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[4] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(6, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[5] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(4, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[6] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(2, 2), System.Globalization.NumberStyles.HexNumber));
-            baReq[7] = System.Convert.ToByte(int.Parse(equipparam.NetID.ToString("D12").Substring(0, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[2] = System.Convert.ToByte(int.Parse(strNetID.Substring(10, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[3] = System.Convert.ToByte(int.Parse(strNetID.Substring(8, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[4] = System.Convert.ToByte(int.Parse(strNetID.Substring(6, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[5] = System.Convert.ToByte(int.Parse(strNetID.Substring(4, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[6] = System.Convert.ToByte(int.Parse(strNetID.Substring(2, 2), System.Globalization.NumberStyles.HexNumber));
+            baReq[7] = System.Convert.ToByte(int.Parse(strNetID.Substring(0, 2), System.Globalization.NumberStyles.HexNumber));
             baReq[8] = System.Convert.ToByte(0x0);                     // COM
             baReq[9] = System.Convert.ToByte(0x1);                     // CI
             baReq[10] = System.Convert.ToByte(0x3);                     // Data
