@@ -276,6 +276,7 @@ namespace DalvoNia
             // btnStartPoll
             // 
             this.btnStartPoll.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.btnStartPoll.Enabled = false;
             resources.ApplyResources(this.btnStartPoll, "btnStartPoll");
             this.btnStartPoll.ForeColor = System.Drawing.Color.Blue;
             this.btnStartPoll.Name = "btnStartPoll";
@@ -1015,17 +1016,17 @@ namespace DalvoNia
             }
             foreach (ListViewItem item in pnl_MeterReg_lview.Items)
             {
-                if (item.Selected)
-                {
-                    item.Text = tboxMeterRegMeterNo.Text;
-                    item.SubItems[1].Text = tboxMeterRegMeterName.Text;
-                    item.SubItems[2].Text = cboxMeterType.Text;
-                }
-                else if (item.Text == tboxMeterRegMeterNo.Text)
+                if (!item.Selected && item.Text == tboxMeterRegMeterNo.Text)
                 {
                     MessageBox.Show(m_ResMan.GetString("String12", m_CulInf));
                     return;
                 }
+            }
+            foreach (ListViewItem item in pnl_MeterReg_lview.SelectedItems)
+            {
+                item.Text = tboxMeterRegMeterNo.Text;
+                item.SubItems[1].Text = tboxMeterRegMeterName.Text;
+                item.SubItems[2].Text = cboxMeterType.Text;
             }
         }
 
@@ -1474,7 +1475,14 @@ namespace DalvoNia
         
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
+            try
+            {
+                System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                System.Diagnostics.Process.Start("xdg-open", e.Link.LinkData.ToString());
+            }
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)

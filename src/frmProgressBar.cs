@@ -193,7 +193,7 @@ namespace DalvoNia
             {
                 // ReleaseComObject decrements the runtime-callable wrapper's count so that Excel
                 // can exit. Setting the parameter to null affects only this local copy.
-                Marshal.ReleaseComObject(obj);
+                if (Marshal.IsComObject(obj)) Marshal.ReleaseComObject(obj);
                 obj = null;
             }
             catch (Exception ex)

@@ -267,7 +267,7 @@ namespace DalvoNia.Tests
                 Ui.Click(view, "btnExportToExcel_Click");
                 List<string> messages = AnswerExport(strFile);
 
-                Assert.Equal(strFile + " " + Ui.Res(form1, "String29"), messages[0]);
+                Assert.Equal(new[] { strFile + " " + Ui.Res(form1, "String29") }, messages);
                 string[] lines = File.ReadAllLines(strFile);
                 Assert.Equal("Date Time\tNo\tFlow Rate\tVelocity\tTotal\tEFR\tT1\tT2", lines[2]);
                 Assert.StartsWith("2024-05-06 07:08:09\t7\t", lines[3]);

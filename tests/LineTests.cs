@@ -17,6 +17,11 @@ namespace DalvoNia.Tests
             Ui.Run(() =>
             {
                 Form1 form1 = Ui.StartForm1();
+                Ui.Connect(form1);
+                Assert.True(form1.m_SerialPort.IsOpen);
+                Assert.False(Ui.Get<Button>(form1, "btnStartPoll").Enabled);   // no meters yet
+                Ui.Click(form1, "btnConnectSerial_Click");
+
                 Ui.Register(form1, new[] { "1", "Line A", "Electromagnetic" });
                 Ui.Connect(form1);
                 Assert.True(form1.m_SerialPort.IsOpen);

@@ -98,6 +98,14 @@ namespace DalvoNia.Tests
                 List<string> messages = Ui.WithDialogs(() => AddMeter(form1, "5", "Line B", "Vortex"));
                 Assert.Equal(new[] { Ui.Res(form1, "String12") }, messages);
                 Assert.Single(lview.Items);
+
+                // Change the first row to the second row's number.
+                AddMeter(form1, "6", "Line B", "Vortex");
+                lview.Items[0].Selected = true;
+                Ui.Get<TextBox>(form1, "tboxMeterRegMeterNo").Text = "6";
+                messages = Ui.WithDialogs(() => Ui.Click(form1, "Modify"));
+                Assert.Equal(new[] { Ui.Res(form1, "String12") }, messages);
+                Assert.Equal(new[] { "5 Line A", "6 Line B" }, lview.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
             });
         }
 
@@ -113,13 +121,18 @@ namespace DalvoNia.Tests
                 Assert.Equal("http://www.flowmeters.example/", link.LinkData);
                 Assert.Equal(linkLabel1.Text.Length, link.Length);
 
-                // The system opens what it is handed; a script stands in for the web page here.
-                string strScript = Path.GetFullPath("open.sh");
-                File.WriteAllText(strScript, "#!/bin/sh\necho opened > \"" + Path.GetFullPath("opened.txt") + "\"\n");
+                // The system's opener hands the URL to $BROWSER; a script stands in for the browser.
+                string strScript = Path.GetFullPath("browser.sh");
+                File.WriteAllText(strScript, "#!/bin/sh\necho \"$1\" > \"" + Path.GetFullPath("opened.txt") + "\"\n");
                 System.Diagnostics.Process.Start("chmod", "+x " + strScript).WaitForExit();
-                link.LinkData = strScript;
-                Ui.Call(form1, "linkLabel1_LinkClicked", linkLabel1, new LinkLabelLinkClickedEventArgs(link));
-                Assert.True(Ui.PumpUntil(() => File.Exists("opened.txt"), 5000));
+                string strBrowser = Environment.GetEnvironmentVariable("BROWSER");
+                Environment.SetEnvironmentVariable("BROWSER", strScript);
+                try
+                {
+                    Ui.Call(form1, "linkLabel1_LinkClicked", linkLabel1, new LinkLabelLinkClickedEventArgs(link));
+                    Assert.True(Ui.PumpUntil(() => File.Exists("opened.txt") && File.ReadAllText("opened.txt").Trim() == "http://www.flowmeters.example/", 10000));
+                }
+                finally { Environment.SetEnvironmentVariable("BROWSER", strBrowser); }
             });
         }
     }

@@ -36,6 +36,19 @@ namespace DalvoNia.Tests
             };
         }
 
+        // Exports the view's grid through its Export button; the one message is String29.
+        static string[] Export(Form1 form1, Form view, string strFile)
+        {
+            List<string> messages = Ui.WithDialogs(() =>
+            {
+                Ui.Get<Button>(view, "btnExportToExcel").PerformClick();
+                Assert.True(Ui.PumpUntil(() => File.Exists(strFile), 10000));
+                Ui.Pump(1000);
+            }, ChooseFile(strFile));
+            Assert.Equal(new[] { strFile + " " + Ui.Res(form1, "String29") }, messages);
+            return File.ReadAllLines(strFile);
+        }
+
         static T OpenForm<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Single();
@@ -93,15 +106,7 @@ namespace DalvoNia.Tests
                     table.Rows[0].ItemArray.Skip(1).ToArray());
                 Assert.Equal("G", table.Rows[3]["System Status"]);
 
-                string strFile = Path.GetFullPath("history.xls");
-                List<string> messages = Ui.WithDialogs(() =>
-                {
-                    Ui.Click(frmHA, "btnExportToExcel_Click");
-                    Assert.True(Ui.PumpUntil(() => File.Exists(strFile), 10000));
-                    Ui.Pump(1000);
-                }, ChooseFile(strFile));
-                Assert.Contains(strFile + " " + Ui.Res(form1, "String29"), messages);
-                string[] lines = File.ReadAllLines(strFile);
+                string[] lines = Export(form1, frmHA, Path.GetFullPath("history.xls"));
                 Assert.Equal("Time Tag\tSystem Status\tSignal Status\tFlow Rate\tFlow Unit\tVelocity (m/s)\tNET Total\tPOS Total\tNEG Total", lines[2]);
                 Assert.EndsWith("\tR\tUP:82.4,DN:81.9,Q=94\t12.345\tm3/h\t1.234\t1234.5\t1240.1\t5.6", lines[3]);
 
@@ -126,6 +131,7 @@ namespace DalvoNia.Tests
                 Assert.Equal(2, table.Rows.Count);
                 Assert.Equal(new object[] { "R", "UP:82.0,DN:81.6,Q=93", 12.5f, "m3/h", 1.25f, 1300.5f, "m3", 1306.1f, "m3", 5.6f, "m3", 41.5f, 26.8f },
                     table.Rows[0].ItemArray.Skip(1).ToArray());
+                Assert.EndsWith("\tR\tUP:82.0,DN:81.6,Q=93\t12.5\tm3/h\t1.25\t1300.5\tm3\t1306.1\tm3\t5.6\tm3\t41.5\t26.8", Export(form1, logger, Path.GetFullPath("logger.xls"))[3]);
                 Ui.Click(logger, "btnClose_Click");
                 Assert.True(logger.IsDisposed);
 
