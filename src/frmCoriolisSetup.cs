@@ -416,7 +416,7 @@ namespace DalvoNia
 
                         startRegister = 10;
 
-                        writeValBytes = BitConverter.GetBytes((ushort)cboxcoil0011.SelectedIndex); //int to bytes
+                        writeValBytes = BitConverter.GetBytes((ushort)(cboxcoil0011.SelectedIndex * 0xFF)); // ON goes out as FF 00, OFF as 00 00
 
                         Array.Reverse(writeValBytes);
 
@@ -426,7 +426,7 @@ namespace DalvoNia
 
                         startRegister = 12;
 
-                        writeValBytes = BitConverter.GetBytes((ushort)cboxcoil0013.SelectedIndex); //int to bytes
+                        writeValBytes = BitConverter.GetBytes((ushort)(cboxcoil0013.SelectedIndex * 0xFF)); // ON goes out as FF 00, OFF as 00 00
 
                         Array.Reverse(writeValBytes);
 
@@ -436,7 +436,7 @@ namespace DalvoNia
 
                         startRegister = 26;
 
-                        writeValBytes = BitConverter.GetBytes((ushort)cboxcoil0027.SelectedIndex); //int to bytes
+                        writeValBytes = BitConverter.GetBytes((ushort)(cboxcoil0027.SelectedIndex * 0xFF)); // ON goes out as FF 00, OFF as 00 00
 
                         Array.Reverse(writeValBytes);
 

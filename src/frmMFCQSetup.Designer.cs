@@ -2732,6 +2732,7 @@ namespace DalvoNia
             this.btn104.TabIndex = 256;
             this.btn104.Text = "Write";
             this.btn104.UseVisualStyleBackColor = true;
+            this.btn104.Click += new System.EventHandler(this.btnWrite_Click);
             // 
             // label20
             // 
@@ -2771,6 +2772,7 @@ namespace DalvoNia
             this.btn105.TabIndex = 261;
             this.btn105.Text = "Write";
             this.btn105.UseVisualStyleBackColor = true;
+            this.btn105.Click += new System.EventHandler(this.btnWrite_Click);
             // 
             // label26
             // 
@@ -2810,6 +2812,7 @@ namespace DalvoNia
             this.btn107.TabIndex = 266;
             this.btn107.Text = "Write";
             this.btn107.UseVisualStyleBackColor = true;
+            this.btn107.Click += new System.EventHandler(this.btnWrite_Click);
             // 
             // label30
             // 
@@ -2849,6 +2852,7 @@ namespace DalvoNia
             this.btn109.TabIndex = 271;
             this.btn109.Text = "Write";
             this.btn109.UseVisualStyleBackColor = true;
+            this.btn109.Click += new System.EventHandler(this.btnWrite_Click);
             // 
             // label35
             // 
@@ -2888,6 +2892,7 @@ namespace DalvoNia
             this.btn111.TabIndex = 276;
             this.btn111.Text = "Write";
             this.btn111.UseVisualStyleBackColor = true;
+            this.btn111.Click += new System.EventHandler(this.btnWrite_Click);
             // 
             // label39
             // 
@@ -2927,6 +2932,7 @@ namespace DalvoNia
             this.btn113.TabIndex = 281;
             this.btn113.Text = "Write";
             this.btn113.UseVisualStyleBackColor = true;
+            this.btn113.Click += new System.EventHandler(this.btnWrite_Click);
             // 
             // label44
             // 
@@ -4336,6 +4342,7 @@ namespace DalvoNia
             this.btn57.TabIndex = 412;
             this.btn57.Text = "Write";
             this.btn57.UseVisualStyleBackColor = true;
+            this.btn57.Click += new System.EventHandler(this.btnWrite_Click);
             // 
             // tbox57
             // 

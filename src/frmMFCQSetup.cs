@@ -169,20 +169,11 @@ namespace DalvoNia
                 tbox55.Text = (form1inthisClass.floatIEEE(aBits)).ToString(); // RegSizingQuantiy_6
                 nStartingByte += (nByte * 2);
 
-                // Reading this value moves the offset on by 4 bytes even though it lands in the
-                // same text box as the previous value.
                 nByte = 0x2;
                 aBits = new byte[nByte * 2];
 
                 Array.Copy(ReadBuffer, nStartingByte, aBits, 0, aBits.Length);
-                tbox55.Text = (form1inthisClass.floatIEEE(aBits)).ToString(); // RegSizingQuantiy_7
-                nStartingByte += (nByte * 2);
-
-                nByte = 0x2;
-                aBits = new byte[nByte * 2];
-
-                Array.Copy(ReadBuffer, nStartingByte, aBits, 0, aBits.Length);
-                tbox57.Text = (form1inthisClass.floatIEEE(aBits)).ToString(); // RegSizingQuantiy_8
+                tbox57.Text = (form1inthisClass.floatIEEE(aBits)).ToString(); // RegSizingQuantiy_7
                 nStartingByte += (nByte * 2);
 
             }
@@ -231,13 +222,17 @@ namespace DalvoNia
                         return;
                     }
 
-                // A combo box value replaces any parsed text value. Address 8193 sends the list
-                // index, and 8220 sends the device code for the chosen unit text.
+                // The register holds the node ID one lower than the value shown.
+                if (decAddr == 40) sValue -= 1;
+
+                // A combo box value replaces any parsed text value. Address 8220 sends the device
+                // code for the chosen unit text, every other combo row the list index.
                 if (cbox != null)
                 {
                     switch(decAddr)
                     {
                         case 8193:
+                        default:
                             sValue = (short)cbox.SelectedIndex;
                             break;
                         case 8220:

@@ -2482,10 +2482,8 @@ namespace DalvoNia
             this.cbox2044.ForeColor = System.Drawing.Color.Red;
             this.cbox2044.FormattingEnabled = true;
             this.cbox2044.Items.AddRange(new object[] {
-            "Vortex",
-            "Procession",
-            "Standby",
-            "Standby"});
+            "Enhanced Mode",
+            "Normal Mode"});
             this.cbox2044.Location = new System.Drawing.Point(683, 258);
             this.cbox2044.Name = "cbox2044";
             this.cbox2044.Size = new System.Drawing.Size(125, 21);

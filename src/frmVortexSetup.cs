@@ -384,7 +384,6 @@ namespace DalvoNia
                 b = new byte[Byte_Length * 2];
                 Array.Copy(response, SP, b, 0, b.Length);
                 Sshort = form1inthisClass.TwoBytestoShort(b);
-                // The total-unit codes have no matching write mapping, so writing 0x201D sends 0.
                 cbox201D.Text = TotalUnitText(Sshort) ?? cbox201D.Text;
                 SP = SP + Byte_Length * 2;
 
@@ -626,8 +625,6 @@ namespace DalvoNia
                 b = new byte[Byte_Length * 2];
                 Array.Copy(response, SP, b, 0, b.Length);
                 Sshort = form1inthisClass.TwoBytestoShort(b);
-                // The texts set here are not among cbox2044's list items, so the box only shows
-                // the read value as free text.
                 switch (Sshort)
                 {
                     case 0x00:
@@ -887,8 +884,8 @@ namespace DalvoNia
                     }
                 }
 
-                // Rows with a combo box have no text box, so WriteT stays 0 unless an address case
-                // below sets it. Combo rows not mapped here, such as 0x2002 and 0x2045, send 0.
+                // Rows with a combo box have no text box, so WriteT is set by the address case
+                // below.
                 if (cbox != null)
                 {
                     switch (Addr)
@@ -900,7 +897,22 @@ namespace DalvoNia
                         case 0x2021:
                         case 0x203B:
                         case 0x203C:
+                        case 0x2044:
                             WriteT = (short)cbox.SelectedIndex;
+                            break;
+                        case 0x2002:
+                            // High byte liquid 0x00 / gas 0x01, low byte the size: the list holds
+                            // the 15 liquid sizes, then the gas sizes in the same order.
+                            WriteT = (short)(cbox.SelectedIndex < 15 ? cbox.SelectedIndex : 0x0100 + cbox.SelectedIndex - 15);
+                            break;
+                        case 0x201D:
+                            for (short code = 0; code < 0x100; code++)
+                                if (TotalUnitText(code) == cbox.Text) WriteT = code;
+                            break;
+                        case 0x2045:
+                            // 0x00, 0x01, 0x10, 0x11: high nibble the pressure source, low nibble
+                            // the temperature source.
+                            WriteT = (short)(cbox.SelectedIndex / 2 * 0x10 + cbox.SelectedIndex % 2);
                             break;
                         case 0x201C:
                             // These codes mirror the switch that decodes 0x201C when reading, so

@@ -132,22 +132,29 @@ namespace DalvoNia.Tests
                 Ui.WithDialogs(() => Ui.Click(form1.frmmfcq, "btnOpenSetup_Click"), form =>
                 {
                     if (!(form is frmMFCQSetup)) return false;
-                    TextBox tbox43 = Ui.Get<TextBox>(form, "tbox43"), tbox45 = Ui.Get<TextBox>(form, "tbox45");
+                    TextBox tbox40 = Ui.Get<TextBox>(form, "tbox40"), tbox43 = Ui.Get<TextBox>(form, "tbox43"), tbox45 = Ui.Get<TextBox>(form, "tbox45"), tbox57 = Ui.Get<TextBox>(form, "tbox57");
+                    ComboBox cbox41 = Ui.Get<ComboBox>(form, "cbox41");
                     Ui.Click(form, "btnReadParameters_Click");
-                    read = new[] { Ui.Get<TextBox>(form, "tbox40").Text, Ui.Get<ComboBox>(form, "cbox41").Text, Ui.Get<TextBox>(form, "tbox47").Text };
+                    read = new[] { tbox40.Text, cbox41.Text, Ui.Get<TextBox>(form, "tbox47").Text, Ui.Get<TextBox>(form, "tbox55").Text, tbox57.Text };
+                    tbox40.Text = "7";
+                    Ui.Get<Button>(form, "btn40").PerformClick();
+                    cbox41.SelectedIndex = 1;
+                    Ui.Get<Button>(form, "btn41").PerformClick();
                     tbox43.Text = "9";
-                    Ui.Click(form, "btnWrite_Click", Ui.Get<Button>(form, "btn43"));
+                    Ui.Get<Button>(form, "btn43").PerformClick();
                     tbox45.Text = "12.5";
-                    Ui.Click(form, "btnWrite_Click", Ui.Get<Button>(form, "btn45"));
-                    tbox43.Text = tbox45.Text = "";
+                    Ui.Get<Button>(form, "btn45").PerformClick();
+                    tbox57.Text = "6.5";
+                    Ui.Get<Button>(form, "btn57").PerformClick();
+                    tbox40.Text = tbox43.Text = tbox45.Text = tbox57.Text = "";
                     Ui.Click(form, "btnReadParameters_Click");
-                    readBack = new[] { tbox43.Text, tbox45.Text };
+                    readBack = new[] { tbox40.Text, cbox41.Text, tbox43.Text, tbox45.Text, tbox57.Text };
                     form.Close();
                     return true;
                 });
 
-                Assert.Equal(new[] { "5", "K", "200.25" }, read);
-                Assert.Equal(new[] { "9", "12.5" }, readBack);
+                Assert.Equal(new[] { "5", "K", "200.25", "3.5", "4.5" }, read);
+                Assert.Equal(new[] { "7", "S", "9", "12.5", "6.5" }, readBack);
             });
         }
     }

@@ -133,12 +133,20 @@ namespace DalvoNia.Tests
                     Write(form, "btn2400");
                     Ui.Get<ComboBox>(form, "cbox203B").SelectedIndex = 1;
                     Write(form, "btn203B");
+                    Ui.Get<ComboBox>(form, "cbox2002").Text = "Gas, DN100";
+                    Write(form, "btn2002");
+                    Ui.Get<ComboBox>(form, "cbox201D").Text = "KG";
+                    Write(form, "btn201D");
                     Ui.Get<ComboBox>(form, "cbox203B").SelectedIndex = 0;
+                    Ui.Get<ComboBox>(form, "cbox2002").SelectedIndex = 0;
+                    Ui.Get<ComboBox>(form, "cbox201D").SelectedIndex = 0;
                     Ui.Click(form, "btnReadParameters_Click");
                 });
                 Assert.Equal("7", Text(setup, "tbox2000"));
                 Assert.Equal("12.50", Text(setup, "tbox2400"));
                 Assert.Equal("ON", Text(setup, "cbox203B"));
+                Assert.Equal("Gas, DN100", Text(setup, "cbox2002"));
+                Assert.Equal("KG", Text(setup, "cbox201D"));
             });
         }
 

@@ -98,7 +98,10 @@ class Simulator
                     r.Add((byte)v);
                 }
                 break;
-            case 5: Table(coils, id)[start] = qty != 0; break;
+            case 5:
+                if (qty != 0xFF00 && qty != 0) { r = new List<byte> { (byte)id, 0x85, 3 }; break; } // illegal data value
+                Table(coils, id)[start] = qty != 0;
+                break;
             case 6: Table(regs, id)[start] = (ushort)qty; break;
             case 16:
                 for (int i = 0; i < b[6] / 2; i++) Table(regs, id)[start + i] = (ushort)(b[7 + 2 * i] << 8 | b[8 + 2 * i]);
