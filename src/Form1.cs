@@ -926,6 +926,7 @@ namespace DalvoNia
         {
             frmSetup frmsetup = new frmSetup(this);
             DialogResult result = frmsetup.ShowDialog();
+            frmsetup.Dispose();
             if (result == DialogResult.Yes)
             {
                 ResetMetersFromBinaryFile();
@@ -1455,6 +1456,7 @@ namespace DalvoNia
                 
                 frmSerialConnect frmserialconn = new frmSerialConnect(this);
                 frmserialconn.ShowDialog();
+                frmserialconn.Dispose();
                 lblStatusMessage.Text = m_strSerialPortStatus;
                 if (m_SerialPort != null && m_SerialPort.IsOpen == true)
                 {
@@ -2223,6 +2225,7 @@ namespace DalvoNia
             timerPoll.Enabled = false;
             frmManualPoll frmmanualpoll = new frmManualPoll(this);
             frmmanualpoll.ShowDialog();
+            frmmanualpoll.Dispose();
         }
 
         private void btn_MouseEnter(object sender, EventArgs e)

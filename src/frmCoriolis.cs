@@ -114,6 +114,7 @@ namespace DalvoNia
             int nNetID = form1inthisClass.m_lstEquipParams.Count > 0 ? form1inthisClass.m_lstEquipParams[form1inthisClass.m_nCurrentMeter].NetID : 0;
             frmCoriolisSetup frmcoriolissetup = new frmCoriolisSetup(form1inthisClass, nNetID);
             frmcoriolissetup.ShowDialog();
+            frmcoriolissetup.Dispose();
         }
 
         private void frmCoriolis_FormClosing(object sender, FormClosingEventArgs e)

@@ -805,6 +805,7 @@ namespace DalvoNia
 
             // Shown modally, so the grid does not change while the export runs.
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnClose_Click(object sender, EventArgs e)

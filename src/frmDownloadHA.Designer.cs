@@ -503,6 +503,7 @@ namespace DalvoNia
             f.strEndDate = "NA";
             f.dataGridViewLogData = dataGridView1;
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -622,6 +622,7 @@ namespace DalvoNia
             // ShowDialog blocks this form's UI thread until the setup dialog closes. While it is
             // open, calls into DelegateUpdateUI still run through the dialog's message loop.
             setupMain.ShowDialog();
+            setupMain.Dispose();
         }
     }//End frmElectromagnetic
 }

@@ -590,6 +590,7 @@ namespace DalvoNia
         {
             frmSerialConnect2 frmSC2 = new frmSerialConnect2(this);
             frmSC2.ShowDialog();
+            frmSC2.Dispose();
         }
 
         protected override void Dispose(bool disposing)

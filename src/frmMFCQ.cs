@@ -553,6 +553,7 @@ namespace DalvoNia
             // The setup dialog is modal, so this window waits until the dialog closes.
             frmMFCQSetup frmMFCQSetup = new frmMFCQSetup(form1inthisClass);
             frmMFCQSetup.ShowDialog();
+            frmMFCQSetup.Dispose();
         }
 
 	}

@@ -853,6 +853,7 @@ namespace DalvoNia
             // ShowDialog blocks this panel until the setup dialog closes.
             frmMST300Setup frmmst300setup = new frmMST300Setup(form1inthisClass);
             frmmst300setup.ShowDialog();
+            frmmst300setup.Dispose();
         }
     }
 }

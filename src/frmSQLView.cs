@@ -252,6 +252,7 @@ namespace DalvoNia
             // currently shows.
             frmProgress.dataGridViewLogData = dataGridViewLogData;
             frmProgress.ShowDialog();
+            frmProgress.Dispose();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)

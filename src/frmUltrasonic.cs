@@ -867,6 +867,7 @@ namespace DalvoNia
             frmUltrasonicSetup frmsetu = new frmUltrasonicSetup(form1inthisClass);
             // The setup dialog is modal and blocks this form's UI thread until it closes.
             frmsetu.ShowDialog();
+            frmsetu.Dispose();
         }
         #endregion
 

@@ -85,6 +85,7 @@ namespace DalvoNia
         {
             frmVortexSetup frmvortexsetup = new frmVortexSetup(form1inthisClass);
             frmvortexsetup.ShowDialog();
+            frmvortexsetup.Dispose();
         }
 
         private void frmVortex_FormClosing(object sender, FormClosingEventArgs e)

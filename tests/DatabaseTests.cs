@@ -91,7 +91,8 @@ namespace DalvoNia.Tests
                     Ui.Register(form1, new[] { "1", "Line A", "Electromagnetic" });
                     SetSqlServerKey(false);
                     bool bNoneWithoutKey = false, bSqlWithKey = false;
-                    List<string> messages = Ui.WithDialogs(() => Ui.Click(form1, "btnSetup_Click"), form => form is frmSetup && Later(form, () =>
+                    Form dialog = null;
+                    List<string> messages = Ui.WithDialogs(() => Ui.Click(form1, "btnSetup_Click"), form => form is frmSetup && (dialog = form) != null && Later(form, () =>
                     {
                         Ui.Get<RadioButton>(form, "rdHourly").Checked = true;
                         Ui.Get<RadioButton>(form, "rdDB_SQLExpress").PerformClick();
@@ -111,6 +112,7 @@ namespace DalvoNia.Tests
                     Assert.Equal(new[] { Ui.Res(form1, "String53"), Ui.Res(form1, "String57"), Ui.Res(form1, "String56") }, messages);
                     Assert.True(bNoneWithoutKey);
                     Assert.True(bSqlWithKey);
+                    Assert.True(dialog.IsDisposed);
                     Assert.Equal("Hourly", form1.lblDataLogging.Text);
                     Assert.Equal(Ui.Res(form1, "String47"), form1.m_lstEquipParams[0].MeterPanel.lblPV1Label.Text);
 

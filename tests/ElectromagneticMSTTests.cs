@@ -25,15 +25,18 @@ namespace DalvoNia.Tests
             return Ui.Get<Control>(form, strName).Text;
         }
 
-        // Opens the view's setup dialog and runs the body on it while it is shown.
+        // Opens the view's setup dialog and runs the body on it while it is shown; once closed, the
+        // view has disposed it.
         static void OnSetup(Form view, System.Action<Form> body)
         {
+            Form setup = null;
             Ui.WithDialogs(() => Ui.Click(view, "btnOpenSetup_Click"), form =>
             {
-                body(form);
+                body(setup = form);
                 form.Close();
                 return true;
             });
+            Assert.True(setup.IsDisposed);
         }
 
         // Writes the codes to slave 3 before each poll (FC16, one register each, high byte first).

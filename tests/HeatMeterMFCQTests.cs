@@ -85,9 +85,11 @@ namespace DalvoNia.Tests
             {
                 Form1 form1 = Start("12345", "M-BUS Heat Meter", "ShowMBUSHeatMeter");
                 frmMBUSHeatMeter view = form1.frmmbusheatmeter;
+                Form dialog = null;
                 Ui.WithDialogs(() => Ui.Click(view, "btnFCUTemp_Click"), form =>
                 {
                     if (!(form is frmSerialConnect2)) return false;
+                    dialog = form;
                     Ui.Get<ComboBox>(form, "cboxCOMPort").SelectedItem = Ui.AnalogPort;
                     Ui.Get<ComboBox>(form, "cboxBaudrate").SelectedItem = "9600";
                     Ui.Get<Button>(form, "btnConnect").PerformClick();
@@ -95,6 +97,7 @@ namespace DalvoNia.Tests
                 });
                 Assert.True(view.m_SP_KM6015.IsOpen);
                 Assert.Equal(Ui.AnalogPort, view.m_SP_KM6015.PortName);
+                Assert.True(dialog.IsDisposed);
 
                 Ui.PollOnce(form1);
                 view.m_SP_KM6015.Close();
@@ -129,9 +132,11 @@ namespace DalvoNia.Tests
             {
                 Form1 form1 = Start("30", "Flow Computer", "ShowMFCQ");
                 string[] read = null, readBack = null;
+                Form setup = null;
                 Ui.WithDialogs(() => Ui.Click(form1.frmmfcq, "btnOpenSetup_Click"), form =>
                 {
                     if (!(form is frmMFCQSetup)) return false;
+                    setup = form;
                     TextBox tbox40 = Ui.Get<TextBox>(form, "tbox40"), tbox43 = Ui.Get<TextBox>(form, "tbox43"), tbox45 = Ui.Get<TextBox>(form, "tbox45"), tbox57 = Ui.Get<TextBox>(form, "tbox57");
                     ComboBox cbox41 = Ui.Get<ComboBox>(form, "cbox41");
                     Ui.Click(form, "btnReadParameters_Click");
@@ -155,6 +160,7 @@ namespace DalvoNia.Tests
 
                 Assert.Equal(new[] { "5", "K", "200.25", "3.5", "4.5" }, read);
                 Assert.Equal(new[] { "7", "S", "9", "12.5", "6.5" }, readBack);
+                Assert.True(setup.IsDisposed);
             });
         }
     }

@@ -17,7 +17,7 @@ namespace DalvoNia.Tests
             Ui.Run(() =>
             {
                 Form1 form1 = Ui.StartForm1();
-                Ui.Connect(form1);
+                Assert.True(Ui.Connect(form1).IsDisposed);
                 Assert.True(form1.m_SerialPort.IsOpen);
                 Assert.False(Ui.Get<Button>(form1, "btnStartPoll").Enabled);   // no meters yet
                 Ui.Click(form1, "btnConnectSerial_Click");
@@ -196,9 +196,11 @@ namespace DalvoNia.Tests
                 Form1 form1 = StartConnected(MeterA);
                 List<string> values = new List<string>();
                 Exception error = null;
+                Form dialog = null;
                 List<string> messages = Ui.WithDialogs(() => Ui.Click(form1, "btnManualPoll_Click"), form =>
                 {
                     if (!(form is frmManualPoll)) return false;
+                    dialog = form;
                     form.BeginInvoke((Action)(() =>
                     {
                         try
@@ -223,6 +225,7 @@ namespace DalvoNia.Tests
                     return true;
                 });
                 if (error != null) throw error;
+                Assert.True(dialog.IsDisposed);
                 Assert.Equal(new[] { "12.5", "65 72 00 00 ", "65541", "0005", "01 03 1020 0001 8100", "5" }, values);
                 Assert.Equal(new[] { Ui.Res(form1, "String44"), Ui.Res(form1, "String45") }, messages);
             });

@@ -184,17 +184,20 @@ namespace DalvoNia.Tests
             Click(form1, "SaveAndResart");
         }
 
-        /// <summary>Connects the meter bus through btnConnectSerial and frmSerialConnect.</summary>
-        public static void Connect(Form1 form1, string strPort = null, string strBaudrate = "9600")
+        /// <summary>Connects the meter bus through btnConnectSerial and frmSerialConnect, which it returns.</summary>
+        public static Form Connect(Form1 form1, string strPort = null, string strBaudrate = "9600")
         {
+            Form dialog = null;
             WithDialogs(() => Click(form1, "btnConnectSerial_Click"), form =>
             {
                 if (!(form is frmSerialConnect)) return false;
+                dialog = form;
                 Get<ComboBox>(form, "cboxCOMPort").SelectedItem = strPort ?? BusPort;
                 Get<ComboBox>(form, "cboxBaudrate").SelectedItem = strBaudrate;
                 Get<Button>(form, "btnConnect").PerformClick();
                 return true;
             });
+            return dialog;
         }
 
         /// <summary>One tick of Form1's poll timer: polls the next meter in turn.</summary>

@@ -150,9 +150,11 @@ namespace DalvoNia.Tests
                 Form1 form1 = StartWithMeter();
                 List<string> first = null, second = null;
                 Exception error = null;
+                Form setup = null;
                 Ui.WithDialogs(() => Ui.Click(form1.frmultrasonic, "btnOpenSetup_Click"), form =>
                 {
                     if (!(form is frmUltrasonicSetup)) return false;
+                    setup = form;
                     Func<List<string>> read = () =>
                     {
                         Ui.Click(form, "btnReadParameters_Click");
@@ -173,6 +175,7 @@ namespace DalvoNia.Tests
                     return true;
                 });
                 Assert.Null(error);
+                Assert.True(setup.IsDisposed);
                 Assert.Equal(new[] { "30", "02 Hour", "01 No Reset", "1.234", "1.00", "50.00" }, first.Take(6));
                 Assert.Equal(new[] { "25", "0.75" }, second.Skip(6));
             });

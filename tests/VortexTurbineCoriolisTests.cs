@@ -44,7 +44,7 @@ namespace DalvoNia.Tests
                 return true;
             });
             if (messages != null) messages.AddRange(shown);
-            Assert.False(setup.Visible);
+            Assert.True(setup.IsDisposed);
             return setup;
         }
 
