@@ -1059,7 +1059,14 @@ namespace DalvoNia
             {
                 EquipParameters equipparam = new EquipParameters();
                 equipparam.MeterType = item.SubItems[2].Text;
-                equipparam.NetID = Convert.ToInt16(item.Text);
+                short nNetID;
+                if (!short.TryParse(item.Text, out nNetID))
+                {
+                    lblMeterRegMessage.Text = m_ResMan.GetString("String11", m_CulInf);
+                    lblMeterRegMessage.ForeColor = Color.Red;
+                    return;
+                }
+                equipparam.NetID = nNetID;
                 equipparam.EquipName = item.SubItems[1].Text;
                 lstEquipParams.Add(equipparam);
             }
@@ -1925,7 +1932,7 @@ namespace DalvoNia
 
                 TurnOnfRecvLED();
 
-                if (MODBUSCheckCRC(response))
+                if (response.Length > 5 && MODBUSCheckCRC(response))
                 {
                     Array.Copy(response, 3, values, 0, response.Length - 5);
                     m_strSerialPortStatus = "#" + m_lstEquipParams[m_nEquipNowbeingPolled].NetID + " - Ok";
@@ -1994,6 +2001,7 @@ namespace DalvoNia
         public bool MODBUSCheckCRC(byte[] response)
         {
             byte[] checksum = new byte[2];
+            if (response.Length < 3) return false;
             MODBUSGetCRC(response, ref checksum);
             if ((checksum[0] == response[response.Length - 2]) && (checksum[1] == response[response.Length - 1])) return true; else return false;
         }
@@ -2014,6 +2022,10 @@ namespace DalvoNia
                     if (byteCount > 0)
                     {
                         Array.Resize<byte>(ref response, byteCount);
+                    }
+                    else
+                    {
+                        response = new byte[0];
                     }
                     break;
                 }
@@ -2195,6 +2207,8 @@ namespace DalvoNia
                 "Integrated Security=True;" +
                 "User Instance=True");
 
+            try
+            {
                 string strQuery = "INSERT INTO tblRealTimeData VALUES(@LogTime, @NetID, @VolumeFlowRate, @FlowVelocity, @VolumeFT, @EFR, @ET, @T1, @T2)";
 
                 conn.Open();
@@ -2212,6 +2226,15 @@ namespace DalvoNia
                 comm.ExecuteNonQuery();
                 comm.Dispose();
                 conn.Close();
+            }
+            catch (Exception error)
+            {
+                m_strSerialPortStatus = "#" + equipparam.NetID + " - " + error.Message;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         #endregion
 

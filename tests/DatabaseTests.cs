@@ -151,6 +151,30 @@ namespace DalvoNia.Tests
             });
         }
 
+        // A log insert that fails on the server database becomes the status, and polling goes on.
+        [Fact]
+        public void PollingGoesOnWhenTheServerDatabaseFails()
+        {
+            Ui.Run(() =>
+            {
+                File.WriteAllText(DbFile(LogDBType.SQLExpress), "not a database");
+                try
+                {
+                    Form1 form1 = Ui.StartForm1();
+                    Ui.Register(form1, new[] { "1", "Line A", "Electromagnetic" });
+                    form1.m_SetupIO.lmLogMode = LogMode.Interval;
+                    form1.m_SetupIO.strLogInterval = "00:01:00";
+                    form1.m_SetupIO.ldLogDBType = LogDBType.SQLExpress;
+                    Ui.Connect(form1);
+                    Ui.PollOnce(form1);
+                    Assert.StartsWith("#1 - ", form1.lblStatusMessage.Text);
+                    Assert.NotEqual("#1 - Ok", form1.lblStatusMessage.Text);
+                    Assert.True(Ui.Get<System.Windows.Forms.Timer>(form1, "timerPoll").Enabled);
+                }
+                finally { File.Delete(DbFile(LogDBType.SQLExpress)); }
+            });
+        }
+
         // J11: date range (a row of the day before is not shown), meter, all
         [Theory]
         [InlineData(LogDBType.SQLExpress)]

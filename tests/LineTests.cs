@@ -173,7 +173,7 @@ namespace DalvoNia.Tests
                 tboxShowLineNumber.Text = "2";
                 Ui.Get<CheckBox>(traffic, "chkHold").Checked = false;
                 Ui.PollOnce(form1);
-                Assert.Equal(2, lboxTraffic.Items.Count);
+                Assert.Equal(new[] { "#99 - " + Ui.Res(form1, "String33") }, lboxTraffic.Items.Cast<string>());
             });
         }
 
@@ -261,8 +261,10 @@ namespace DalvoNia.Tests
             });
         }
 
+        // A slave's exception reply (here to a coil write of a value other than ON or OFF) fails the
+        // read as well, so no stale values pass for an answer.
         [Fact]
-        public void ReadFailsSoonWhenNoSlaveAnswers()
+        public void ReadFailsSoonWhenNoSlaveAnswersAndOnAnExceptionReply()
         {
             Ui.Run(() =>
             {
@@ -271,6 +273,9 @@ namespace DalvoNia.Tests
                 Stopwatch watch = Stopwatch.StartNew();
                 Assert.False(form1.MODBUSRead(99, 3, 0x1010, 22, ref values));
                 Assert.InRange(watch.ElapsedMilliseconds, 0, 2000);
+                Assert.Equal("#99 - " + Ui.Res(form1, "String33"), form1.m_strSerialPortStatus);
+                values = new byte[2];
+                Assert.False(form1.MODBUSRead(1, 5, 8, 2, ref values));
                 Assert.Equal("<<< CRC error", form1.m_strSerialPortStatus);
             });
         }

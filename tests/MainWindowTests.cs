@@ -106,6 +106,13 @@ namespace DalvoNia.Tests
                 messages = Ui.WithDialogs(() => Ui.Click(form1, "Modify"));
                 Assert.Equal(new[] { Ui.Res(form1, "String12") }, messages);
                 Assert.Equal(new[] { "5 Line A", "6 Line B" }, lview.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
+
+                // A number that is not a short is refused when the list is saved; the panel stays.
+                AddMeter(form1, "x7", "Line C", "Vortex");
+                Ui.Click(form1, "SaveAndResart");
+                Assert.Equal(Ui.Res(form1, "String11"), lblMessage.Text);
+                Assert.True(Ui.Get<Panel>(form1, "pnl_RegisterMeter").Visible);
+                Assert.Empty(form1.m_lstEquipParams);
             });
         }
 
