@@ -41,6 +41,7 @@ namespace DalvoNia
                 }
                 foreach (string strPort in portnames)
                 {
+                    sp.Close();
                     sp.PortName = strPort;
                     try
                     {
@@ -318,6 +319,7 @@ namespace DalvoNia
                 }
                 foreach (string strPort in portnames)
                 {
+                    sp.Close();
                     sp.PortName = strPort;
                     try
                     {
