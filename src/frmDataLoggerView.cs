@@ -84,8 +84,7 @@ namespace DalvoNia
             m_headerOnOff = new Headers();
 
             // A record starts at a line that parses as "yy-MM-dd HH:mm:ss". Following non-blank
-            // lines are gathered into it, and a blank line ends it. A record is passed to
-            // AddDataRow only when a blank line follows it.
+            // lines are gathered into it, and a blank line or the end of the file ends it.
             while (( strLine = streamReader.ReadLine()) != null)
             {
                 // Blank lines outside a record are skipped.
@@ -129,6 +128,11 @@ namespace DalvoNia
                 {
                     bMakeDataRow = false;
                 }
+            }
+
+            if (bMakeDataRow)
+            {
+                AddDataRow(strOneBlock, nNumberofLines);
             }
 
             fileStream.Close();
@@ -244,7 +248,7 @@ namespace DalvoNia
 
         /// <summary>
         /// Adds one DataTable column per reading type found in the block. The m_headerOnOff flags
-        /// make sure each column is added at most once, even when a later, longer block is scanned
+        /// make sure each column is added at most once, even when a later block is scanned
         /// again. Columns appear in the order their lines are first met. Returns the number of
         /// lines in the block, counting the timestamp line.
         /// </summary>
@@ -491,13 +495,9 @@ namespace DalvoNia
             string strOneLine;
             string strUnit;
 
-            // The header is rebuilt only when a block has more lines than any block seen so far. A
-            // block with a new reading type but no more lines than the largest earlier block adds
-            // no column for it.
-            if (m_nLineCount < nNumberofLines)
-            {
-                m_nLineCount = MakeHeader(ref m_DataTable, strOneBlock);
-            }
+            // The header is scanned for every block. The m_headerOnOff flags keep each column from
+            // being added twice.
+            m_nLineCount = MakeHeader(ref m_DataTable, strOneBlock);
 
             // The header check runs before this return, so a timestamp-only block can still create
             // the "Time Tag" column.
