@@ -197,6 +197,10 @@ namespace DalvoNia
                 }
             }
 
+            if (tableStarted) {
+                AddDataRow(strOneBlock, nNumberofLines);
+            }
+
             m_BindingSource.DataSource = m_DataTable;
             dataGridView1.DataSource = m_BindingSource;
 
@@ -330,9 +334,7 @@ namespace DalvoNia
 
         private void AddDataRow(string strOneBlock, int nNumberofLines) 
         {
-            if (m_nLineCount < nNumberofLines) {
-                m_nLineCount = MakeHeader(ref m_DataTable, strOneBlock);
-            }
+            m_nLineCount = MakeHeader(ref m_DataTable, strOneBlock);
 
             if (nNumberofLines < 2) {
                 return;
@@ -362,8 +364,8 @@ namespace DalvoNia
                 else if (strOneLine.StartsWith("UP:")) {
                     dr["Signal Status"] = strOneLine;
                 }
-                else if (strOneLine.StartsWith("Flow")) {
-                    strOneLine = strOneLine.Remove(0, "Flow".Length);
+                else if (strOneLine.StartsWith("Flow") || strOneLine.StartsWith("FLOW:")) {
+                    strOneLine = strOneLine.Remove(0, strOneLine.StartsWith("FLOW:") ? "FLOW:".Length : "Flow".Length);
                     strOneLine = strOneLine.TrimStart();
 
                     string strFlowUnit = FindUnit(strOneLine);
@@ -374,7 +376,7 @@ namespace DalvoNia
                     dr["Flow Rate"] = Convert.ToSingle(strOneLine);
                     dr["Flow Unit"] = strFlowUnit;
                 }
-                else if (strOneLine.StartsWith("Vel:")) {
+                else if (strOneLine.StartsWith("Vel:") || strOneLine.StartsWith("VEL:")) {
                     strOneLine = strOneLine.Remove(0, "Vel:".Length);
                     strOneLine = strOneLine.TrimStart();
                     strOneLine = strOneLine.Substring(0, strOneLine.IndexOf("m/s"));
