@@ -448,8 +448,8 @@ namespace DalvoNia
                     bytenarray = new byte[nByteLen * 2];
                     Array.Copy(byteSerialBuffer, startidx, bytenarray, 0, bytenarray.Length);
                     iStatusSerial = form1inthisClass.TwoBytestoShort(bytenarray);
-                    // The heat alarms are decoded into locals only. The alarm fields and labels
-                    // keep the values from the last flow-layout poll.
+                    // The general heat alarm is decoded into a local only. The empty-pipe and
+                    // system alarms below are stored in the alarm fields.
                     bool bHeatAlarm = System.Convert.ToBoolean(iStatusSerial);
                     startidx += nByteLen * 2;
 
@@ -480,7 +480,7 @@ namespace DalvoNia
                     bytenarray = new byte[nByteLen * 2];
                     Array.Copy(byteSerialBuffer, startidx, bytenarray, 0, bytenarray.Length);
                     iStatusSerial = form1inthisClass.TwoBytestoShort(bytenarray);
-                    bool bHeatEmptyAlarm = System.Convert.ToBoolean(iStatusSerial);
+                    bEmptyAlarm = System.Convert.ToBoolean(iStatusSerial);
                     startidx += nByteLen * 2;
 
                     //시지템경보
@@ -488,7 +488,7 @@ namespace DalvoNia
                     bytenarray = new byte[nByteLen * 2];
                     Array.Copy(byteSerialBuffer, startidx, bytenarray, 0, bytenarray.Length);
                     iStatusSerial = form1inthisClass.TwoBytestoShort(bytenarray);
-                    bool bHeatSystemAlarm = System.Convert.ToBoolean(iStatusSerial);
+                    bSystemAlarm = System.Convert.ToBoolean(iStatusSerial);
                     startidx += nByteLen * 2;
 
                     //EFR, 유량 @up

@@ -88,6 +88,7 @@ namespace DalvoNia.Tests
                 Assert.Equal("0.25 GJ", Text(view, "lblETDecimal"));
                 Assert.Equal("75℃", Text(view, "lblT1"));
                 Assert.Equal("45℃", Text(view, "lblT2"));
+                Assert.Equal("True", Text(view, "lblEmptyAlarm"));
                 Assert.Equal("8.75", Panel(form1).lblPV1.Text.Trim());
                 Assert.Equal("5678.5 M3", Panel(form1).lblPV2.Text);
             });
