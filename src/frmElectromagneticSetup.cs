@@ -66,6 +66,12 @@ namespace DalvoNia
                 MessageBox.Show(form1inthisClass.m_ResMan.GetString("String32", form1inthisClass.m_CulInf));
                 return;
             }
+            byte netID;
+            if (!byte.TryParse(cboxNetID.Text, out netID))
+            {
+                MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf));
+                return;
+            }
             ushort funcCode = 3;
             ushort regAddr;
             ushort regQty;
@@ -86,8 +92,7 @@ namespace DalvoNia
             pBuf = new byte[regQty * 2];
             psn = 0;
             valLen = 0;
-            // The slave address is the selected network ID parsed as a byte; an empty list or a
-            // value over 255 throws here.
+            // The slave address is the selected network ID parsed as a byte; it was checked above.
             if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), funcCode, regAddr, regQty, ref pBuf))
             {
                 valLen = 1; // 2bytes
@@ -129,6 +134,12 @@ namespace DalvoNia
         private void btnWrite_Click(object sender, EventArgs e)
         {
             Button button1 = (Button)sender;
+            byte netID;
+            if (!byte.TryParse(cboxNetID.Text, out netID))
+            {
+                MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf));
+                return;
+            }
             // The button name's four characters after "btn" key its lblDec, lblQty and tbox or
             // cbox partners, so "btn07D0" finds "lblDec07D0"; renaming one control breaks the
             // lookup.
