@@ -354,8 +354,7 @@ namespace DalvoNia
             // The reply holds three lines ending in "\r\n", answering the p, u and t commands in
             // that order. An empty string means one of the replies did not carry this meter's ID.
             string strReceived = ReadthePort_MST300MST200(strNetID);
-            // With an empty reply nothing is parsed, but the method still reaches the UI update
-            // below and returns true.
+            // With an empty reply nothing is parsed and the poll reports failure.
             if (strReceived != "")
             {
                 int idx_;
@@ -522,6 +521,10 @@ namespace DalvoNia
                     // reports failure.
                     return false;
                 }
+            }
+            else
+            {
+                return false;
             }
 
             // Only the meter currently selected in Form1 is drawn; polls for other meters update
