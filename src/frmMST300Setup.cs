@@ -54,8 +54,8 @@ namespace DalvoNia
         private void frmMST300Setup_Load(object sender, EventArgs e)
         {
             FillcboxNetID();
-            // With no matching meters the combo stays empty, and reading or writing then fails
-            // converting the empty text to a byte.
+            // With no matching meters the combo stays empty, and reading or writing is then refused
+            // with an input error.
             if(cboxNetID.Items.Count > 0)
             {
                 cboxNetID.SelectedIndex = 0;
@@ -70,6 +70,13 @@ namespace DalvoNia
             if (!form1inthisClass.m_SerialPort.IsOpen)
             {
                 System.Windows.Forms.MessageBox.Show(form1inthisClass.m_ResMan.GetString("String32", form1inthisClass.m_CulInf));
+                return;
+            }
+
+            byte netID;
+            if (!byte.TryParse(cboxNetID.Text, out netID))
+            {
+                System.Windows.Forms.MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf)); //Input Error.
                 return;
             }
 
@@ -568,6 +575,12 @@ namespace DalvoNia
         private void btnWrite_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
+            byte netID;
+            if (!byte.TryParse(cboxNetID.Text, out netID))
+            {
+                System.Windows.Forms.MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf)); //Input Error.
+                return;
+            }
             // The write handlers recover their register from their own name: characters 3..6 of
             // "btnXXXX" are the four hex digits, e.g. "btn07D0" gives "07D0". A button renamed
             // away from this pattern breaks the lookups below.
