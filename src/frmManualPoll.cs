@@ -102,10 +102,13 @@ namespace DalvoNia
         }
         private void rdDecimal_Click(object sender, EventArgs e)
         {
-            // An empty field would fail parsing and raise a message box, so the toggle is skipped
-            // instead.
+            // An empty field would fail parsing and raise a message box, so the boxes are cleared
+            // instead of converted.
             if (tboxID.Text == "" || tboxCommand.Text == "" || tboxStart.Text == "" || tboxRegCount.Text == "")
+            {
+                tboxID.Text = tboxCommand.Text = tboxStart.Text = tboxRegCount.Text = "";
                 return;//null 제거
+            }
             //10진에서 16진 또는 그 역으로 바꿔준다.
             if (rdDecimal.Checked)
             {
@@ -267,9 +270,9 @@ namespace DalvoNia
                 return;
             }
 
-            // Integer is allowed only for one register and Long only for several. The choice made
-            // here applies to the next poll, because this poll's translation below reads the radio
-            // state already set.
+            // Integer is allowed only for one register and Long only for several. Long moves to
+            // Integer for a single register; otherwise the choice made here applies to the next
+            // poll, because this poll's translation below reads the radio state already set.
             if (nRegCount > 1)
             {
                 rdInteger.Enabled = false;
@@ -279,6 +282,8 @@ namespace DalvoNia
             {
                 rdInteger.Enabled = true;
                 rdLong.Enabled = false;
+                if (rdLong.Checked)
+                    rdInteger.Checked = true;
             }
 
             //translated

@@ -210,6 +210,7 @@ namespace DalvoNia.Tests
                             values.Add(ManualPoll(form, "4112", "2", "rdReal4"));        // 0x1010: 12.5 as float ABCD
                             values.Add(Ui.Get<TextBox>(form, "tboxReceivedBytes").Text);
                             values.Add(ManualPoll(form, "4128", "2", "rdLong"));         // 0x1020, 0x1021: 5, 1
+                            values.Add(ManualPoll(form, "4128", "1", "rdLong"));         // one register reads as Integer
                             Ui.Get<RadioButton>(form, "rdHex").PerformClick();
                             values.Add(ManualPoll(form, "1020", "01", "rdBCD"));
                             values.Add(Ui.Get<TextBox>(form, "tboxSendPacket").Text);
@@ -218,6 +219,9 @@ namespace DalvoNia.Tests
                             Ui.Click(form, "btnBuildMessage_Click");
                             Ui.Get<TextBox>(form, "tboxID").Text = "63";
                             ManualPoll(form, "1020", "01", "rdInteger");
+                            Ui.Get<TextBox>(form, "tboxStart").Text = "";
+                            Ui.Get<RadioButton>(form, "rdDecimal").PerformClick();
+                            values.Add(Ui.Get<TextBox>(form, "tboxID").Text);
                         }
                         catch (Exception ex) { error = ex; }
                         form.Close();
@@ -226,7 +230,7 @@ namespace DalvoNia.Tests
                 });
                 if (error != null) throw error;
                 Assert.True(dialog.IsDisposed);
-                Assert.Equal(new[] { "12.5", "65 72 00 00 ", "65541", "0005", "01 03 1020 0001 8100", "5" }, values);
+                Assert.Equal(new[] { "12.5", "65 72 00 00 ", "65541", "5", "0005", "01 03 1020 0001 8100", "5", "" }, values);
                 Assert.Equal(new[] { Ui.Res(form1, "String44"), Ui.Res(form1, "String45") }, messages);
             });
         }
