@@ -107,11 +107,13 @@ namespace DalvoNia
 
         private void ExportToExcel()
         {
-            Excel.Application excelApp;
-            Excel.Workbook workBook;
-            Excel.Worksheet workSheet;
+            Excel.Application excelApp = null;
+            Excel.Workbook workBook = null;
+            Excel.Worksheet workSheet = null;
             object missValue = System.Reflection.Missing.Value;
 
+            try
+            {
             excelApp = new Excel.ApplicationClass();
             workBook = excelApp.Workbooks.Add(missValue);
             workSheet = (Excel.Worksheet)workBook.Worksheets.get_Item(1);
@@ -185,6 +187,23 @@ namespace DalvoNia
             releaseObject(workSheet);
             releaseObject(workBook);
             releaseObject(excelApp);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                if (excelApp != null)
+                {
+                    try
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                    }
+                    catch (COMException) { }
+                    if (workSheet != null) releaseObject(workSheet);
+                    if (workBook != null) releaseObject(workBook);
+                    releaseObject(excelApp);
+                }
+            }
         }
 
         private void releaseObject(object obj)

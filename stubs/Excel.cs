@@ -13,6 +13,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface Application
     {
         Workbooks Workbooks { get; }
+        bool DisplayAlerts { get; set; }
         void Quit();
     }
 
@@ -20,6 +21,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         Workbooks m_Workbooks = new Workbooks();
         public Workbooks Workbooks { get { return m_Workbooks; } }
+        public bool DisplayAlerts { get; set; }
         public void Quit() { }
     }
 
