@@ -50,12 +50,19 @@ namespace DalvoNia
         {
             if (form1inthisClass.m_SerialPort.IsOpen == false)
             {
-                form1inthisClass.m_SerialPort.PortName = cboxCOMPort.Text;
-                // Convert throws on empty or non-numeric combo text; these conversions sit outside
-                // the try, so that exception reaches the caller instead of becoming a status
-                // message.
-                form1inthisClass.m_SerialPort.BaudRate = Convert.ToInt32(cboxBaudrate.Text);
-                form1inthisClass.m_SerialPort.DataBits = Convert.ToInt16(cboxDataBits.Text);
+                // The port refuses an empty name and Convert throws on empty or non-numeric combo
+                // text; that exception's text becomes the status message.
+                try
+                {
+                    form1inthisClass.m_SerialPort.PortName = cboxCOMPort.Text;
+                    form1inthisClass.m_SerialPort.BaudRate = Convert.ToInt32(cboxBaudrate.Text);
+                    form1inthisClass.m_SerialPort.DataBits = Convert.ToInt16(cboxDataBits.Text);
+                }
+                catch (Exception ex)
+                {
+                    m_SerialPortStatus = ex.Message;
+                    return false;
+                }
                 switch (cboxParity.Text)
                 {
                     case "None":
@@ -71,10 +78,18 @@ namespace DalvoNia
                 
                 switch (cboxStopBit.Text)
                 {
-                    // SerialPort rejects StopBits.None by throwing, so choosing it only fails
-                    // later, or here, depending on whether the setter validates it.
+                    // SerialPort rejects StopBits.None by throwing; the exception text becomes
+                    // the status message.
                     case "None":
-                        form1inthisClass.m_SerialPort.StopBits = StopBits.None;
+                        try
+                        {
+                            form1inthisClass.m_SerialPort.StopBits = StopBits.None;
+                        }
+                        catch (ArgumentOutOfRangeException ex)
+                        {
+                            m_SerialPortStatus = ex.Message;
+                            return false;
+                        }
                         break;
                     case "One":
                         form1inthisClass.m_SerialPort.StopBits = StopBits.One;

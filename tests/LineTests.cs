@@ -17,6 +17,26 @@ namespace DalvoNia.Tests
             Ui.Run(() =>
             {
                 Form1 form1 = Ui.StartForm1();
+                // An empty port name and a baud rate that is not a number are refused with their
+                // errors; the dialog stays open.
+                bool bStillOpen = false;
+                List<string> messages = Ui.WithDialogs(() => Ui.Click(form1, "btnConnectSerial_Click"), form =>
+                {
+                    if (!(form is frmSerialConnect)) return false;
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        Ui.Get<Button>(form, "btnConnect").PerformClick();   // no port chosen yet
+                        Ui.Get<ComboBox>(form, "cboxCOMPort").SelectedItem = Ui.BusPort;
+                        Ui.Get<ComboBox>(form, "cboxBaudrate").Text = "fast";
+                        Ui.Get<Button>(form, "btnConnect").PerformClick();
+                        bStillOpen = form.Visible;
+                        form.Close();
+                    }));
+                    return true;
+                });
+                Assert.Equal(2, messages.Count);
+                Assert.True(bStillOpen);
+                Assert.False(form1.m_SerialPort.IsOpen);
                 Assert.True(Ui.Connect(form1).IsDisposed);
                 Assert.True(form1.m_SerialPort.IsOpen);
                 Assert.False(Ui.Get<Button>(form1, "btnStartPoll").Enabled);   // no meters yet
