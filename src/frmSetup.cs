@@ -32,6 +32,12 @@ namespace DalvoNia
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            short nRetrial;
+            if (!Int16.TryParse(tboxSerialCommRetrialTimes.Text, out nRetrial))
+            {
+                tboxSerialCommRetrialTimes.Select();
+                return;
+            }
             if (rdDoNotLog.Checked == true)
                 form1inthisClass.m_SetupIO.lmLogMode = LogMode.DoNotLog;
             else
@@ -57,9 +63,8 @@ namespace DalvoNia
                 form1inthisClass.m_SetupIO.ldLogDBType = LogDBType.SQLExpress;
             else 
                 form1inthisClass.m_SetupIO.ldLogDBType = LogDBType.MS_Access;
-            // Convert.ToInt16 throws on empty or non-numeric text and on values outside
-            // -32768..32767, after the log settings above are already stored.
-            form1inthisClass.m_SetupIO.nSerialRetrialTimes = Convert.ToInt16(tboxSerialCommRetrialTimes.Text);
+            // The retry count was parsed at the start, before any setting was stored.
+            form1inthisClass.m_SetupIO.nSerialRetrialTimes = nRetrial;
 
             DialogResult = DialogResult.Yes;
             Close();
@@ -103,12 +108,11 @@ namespace DalvoNia
                     }
             // The interval is read back by fixed position as "HH:MM:SS", so each box must hold
             // exactly two characters; "1:05:30" would shift every field, and a string shorter than
-            // 8 characters makes Substring throw.
+            // 8 characters leaves the boxes as they are.
             if (form1inthisClass.m_SetupIO.strLogInterval != null)
             {
                 string str = form1inthisClass.m_SetupIO.strLogInterval;
-                if (form1inthisClass.m_SetupIO.lmLogMode == LogMode.Interval &&
-                    form1inthisClass.m_SetupIO.strLogInterval != "")
+                if (form1inthisClass.m_SetupIO.strLogInterval.Length >= 8)
                 {
                     tboxHour.Text = form1inthisClass.m_SetupIO.strLogInterval.Substring(0, 2);
                     tboxMinute.Text = form1inthisClass.m_SetupIO.strLogInterval.Substring(3, 2);

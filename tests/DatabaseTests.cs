@@ -90,7 +90,7 @@ namespace DalvoNia.Tests
                     Form1 form1 = Ui.StartForm1();
                     Ui.Register(form1, new[] { "1", "Line A", "Electromagnetic" });
                     SetSqlServerKey(false);
-                    bool bNoneWithoutKey = false, bSqlWithKey = false;
+                    bool bNoneWithoutKey = false, bSqlWithKey = false, bRetrialRefused = false;
                     Form dialog = null;
                     List<string> messages = Ui.WithDialogs(() => Ui.Click(form1, "btnSetup_Click"), form => form is frmSetup && (dialog = form) != null && Later(form, () =>
                     {
@@ -107,11 +107,19 @@ namespace DalvoNia.Tests
                         Ui.Call(form, "tbox_Leave", tboxMinute, EventArgs.Empty);
                         tboxMinute.Text = "05";
                         Ui.Get<TextBox>(form, "tboxSecond").Text = "00";
+                        // A retry count that is not a number keeps the dialog open and stores nothing.
+                        TextBox tboxRetrial = Ui.Get<TextBox>(form, "tboxSerialCommRetrialTimes");
+                        string strRetrial = tboxRetrial.Text;
+                        tboxRetrial.Text = "x";
+                        Ui.Get<Button>(form, "btnOK").PerformClick();
+                        bRetrialRefused = form.Visible && form1.m_SetupIO.lmLogMode != LogMode.Hourly;
+                        tboxRetrial.Text = strRetrial;
                         Ui.Get<Button>(form, "btnOK").PerformClick();
                     }));
                     Assert.Equal(new[] { Ui.Res(form1, "String53"), Ui.Res(form1, "String57"), Ui.Res(form1, "String56") }, messages);
                     Assert.True(bNoneWithoutKey);
                     Assert.True(bSqlWithKey);
+                    Assert.True(bRetrialRefused);
                     Assert.True(dialog.IsDisposed);
                     Assert.Equal("Hourly", form1.lblDataLogging.Text);
                     Assert.Equal(Ui.Res(form1, "String47"), form1.m_lstEquipParams[0].MeterPanel.lblPV1Label.Text);
