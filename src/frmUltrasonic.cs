@@ -87,7 +87,7 @@ namespace DalvoNia
             Thread.Sleep(30);
             while (form1inthisClass.m_SerialPort.BytesToRead != 0)
             {
-                strBuffer = form1inthisClass.m_SerialPort.ReadExisting();
+                strBuffer += form1inthisClass.m_SerialPort.ReadExisting();
                 Thread.Sleep(10);
             }
 
