@@ -78,6 +78,12 @@ namespace DalvoNia
                 MessageBox.Show(form1inthisClass.m_ResMan.GetString("String32", form1inthisClass.m_CulInf)); return;
             }
 
+            byte bNetID;
+            if (!byte.TryParse(cboxNetID.Text, out bNetID))
+            {
+                MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf)); return;
+            }
+
             #region "Read Registers 0x03E8 0x03F7"
             // The first block starts at 1000 (0x03E8) and spans 32 registers, through 0x0407. The
             // layout is 3 used, 2 skipped (0x03EB–0x03EC), 10 used (0x03ED–0x03F6), 15 skipped
@@ -562,6 +568,11 @@ namespace DalvoNia
         private void btnWrite_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
+            byte bNetID;
+            if (!byte.TryParse(cboxNetID.Text, out bNetID))
+            {
+                MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf)); return;
+            }
             // Write buttons are named "btn" plus four hex digits, so "btn03E8" yields "03E8". The
             // matching lblDec, lblQty, tbox and cbox controls must use the same four digits, or
             // the lookups below find nothing.
