@@ -66,6 +66,12 @@ namespace DalvoNia
                 MessageBox.Show(form1inthisClass.m_ResMan.GetString("String32", form1inthisClass.m_CulInf));
                 return;
             }
+            byte netID;
+            if (!byte.TryParse(cboxNetID.Text, out netID))
+            {
+                MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf));
+                return;
+            }
 
             short serialBaudrateCode = 0;
             float Burstperiodsecs = 0.0f;
@@ -80,8 +86,7 @@ namespace DalvoNia
             int nStartingByte = 0;
 
             int nByte = 0;
-            // The selected network ID text must parse as a byte (0 to 255), or Convert.ToByte
-            // throws before any request is sent.
+            // The selected network ID text was checked above to parse as a byte (0 to 255).
             if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), (int)FUNCTION_CODE.READ_HOLDING_REGISTER, nModbusRegStartingAddress, nRegCount, ref ReadBuffer) == true)
             {
                 nByte = 0x1;
@@ -196,6 +201,12 @@ namespace DalvoNia
         private void btnWrite_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
+            byte netID;
+            if (!byte.TryParse(cboxNetID.Text, out netID))
+            {
+                MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf));
+                return;
+            }
             string strLast2Char = btn.Name.Substring(3);
             Label lblQty = this.Controls.Find("lblQty" + strLast2Char, true).FirstOrDefault() as Label; 
             Label lblDec = this.Controls.Find("lblDec" + strLast2Char, true).FirstOrDefault() as Label;

@@ -65,7 +65,7 @@ namespace DalvoNia
         {
             FillcboxNetID();
             // With no vortex meters configured, nothing is selected, and a read or write with
-            // empty text fails in the byte conversion.
+            // empty text is refused with an input error.
             if (cboxNetID.Items.Count > 0)
             {
                 cboxNetID.SelectedIndex = 0;
@@ -83,6 +83,12 @@ namespace DalvoNia
             if (!form1inthisClass.m_SerialPort.IsOpen)
             {
                 MessageBox.Show(form1inthisClass.m_ResMan.GetString("String32", form1inthisClass.m_CulInf));
+                return;
+            }
+            byte netID;
+            if (!byte.TryParse(cboxNetID.Text, out netID))
+            {
+                MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf));
                 return;
             }
 
@@ -850,6 +856,12 @@ namespace DalvoNia
         private void btnWrite_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
+            byte netID;
+            if (!byte.TryParse(cboxNetID.Text, out netID))
+            {
+                MessageBox.Show(form1inthisClass.m_ResMan.GetString("String44", form1inthisClass.m_CulInf));
+                return;
+            }
             string numstr;
             numstr = btn.Name.Substring(btn.Name.Length - 4, 4);
 

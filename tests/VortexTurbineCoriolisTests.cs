@@ -150,6 +150,25 @@ namespace DalvoNia.Tests
             });
         }
 
+        // With no vortex meter registered the setup's number box is empty: Read and Write refuse it.
+        [Fact]
+        public void VortexSetupWithNoVortexMeterRefusesReadAndWrite()
+        {
+            Ui.Run(() =>
+            {
+                Form1 form1 = Ui.StartForm1();
+                Ui.Click(form1, "ShowVortex");
+                Ui.Connect(form1);
+                List<string> messages = new List<string>();
+                Setup(form1.frmvortex, form =>
+                {
+                    Ui.Click(form, "btnReadParameters_Click");
+                    Write(form, "btnWrite2000");
+                }, messages);
+                Assert.Equal(new[] { Ui.Res(form1, "String44"), Ui.Res(form1, "String44") }, messages);
+            });
+        }
+
         // J21 setup
         [Fact]
         public void CoriolisSetupReadShowsCoilsRegistersAndFloats()
