@@ -78,7 +78,6 @@ namespace DalvoNia.Tests
             else if (Registry.CurrentUser.OpenSubKey(SqlServerKey) != null) Registry.CurrentUser.DeleteSubKeyTree(SqlServerKey);
         }
 
-        // J03
         [Fact]
         public void SetupNeedsTheSqlServerKeyAndRebuildsThePanels()
         {
@@ -135,7 +134,7 @@ namespace DalvoNia.Tests
             finally { SetSqlServerKey(bHadKey); }
         }
 
-        // J10: every meter type is logged once its interval has passed (the MST300 too)
+        // Every meter type is logged once its interval has passed (the MST300 too)
         [Theory]
         [InlineData(LogDBType.SQLExpress)]
         [InlineData(LogDBType.MS_Access)]
@@ -183,7 +182,7 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J11: date range (a row of the day before is not shown), meter, all
+        // Date range (a row of the day before is not shown), meter, all
         [Theory]
         [InlineData(LogDBType.SQLExpress)]
         [InlineData(LogDBType.MS_Access)]
@@ -222,7 +221,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J11 delete
         [Fact]
         public void DeleteEmptiesTheLogOnlyWithThePassword()
         {
@@ -285,7 +283,6 @@ namespace DalvoNia.Tests
             return messages;
         }
 
-        // J11 export
         [Fact]
         public void ExportWritesTheGridToTheChosenFile()
         {

@@ -46,7 +46,6 @@ namespace DalvoNia.Tests
             Assert.True(form1.MODBUSWriteMultipleRegisters(3, 0x10, nReg, (ushort)codes.Length, data));
         }
 
-        // J14
         [Fact]
         public void ElectromagneticFlowLayoutShowsTheMeterValues()
         {
@@ -67,7 +66,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J14
         [Fact]
         public void ElectromagneticHeatLayoutShowsTheHeatValuesAndThePanelTotal()
         {
@@ -94,7 +92,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J14
         [Fact]
         public void ElectromagneticSetupReadsAndWritesBack()
         {
@@ -122,7 +119,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J15
         [Fact]
         public void MST300PollShowsTheMeterValuesWithUnitsFromTheCodes()
         {
@@ -140,7 +136,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J16
         [Fact]
         public void MST100PollIsShownByItsOwnMST300View()
         {
@@ -159,7 +154,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J15
         [Fact]
         public void MST300SetupReadsTheFiveBlocksAndWritesBack()
         {

@@ -4,8 +4,8 @@ using Xunit;
 
 namespace DalvoNia.Tests
 {
-    // J17: heat meters 12345 and 205 (mbus lines of stubs/meters.txt), analog module slave 1 of
-    // stubs/analog.txt. J18: flow computer slave 30 of stubs/meters.txt.
+    // Heat meters 12345 and 205 (mbus lines of stubs/meters.txt), analog module slave 1 of
+    // stubs/analog.txt. Flow computer slave 30 of stubs/meters.txt.
     public class HeatMeterMFCQTests
     {
         static Form1 Start(string strNo, string strType, string strShow)

@@ -10,7 +10,6 @@ namespace DalvoNia.Tests
 {
     public class LineTests
     {
-        // J04
         [Fact]
         public void ConnectOpensTheChosenPortAndPressingAgainClosesIt()
         {
@@ -78,7 +77,6 @@ namespace DalvoNia.Tests
             return ((Bitmap)Ui.Get<PictureBox>(form1, strBox).Image).GetPixel(8, 8);
         }
 
-        // J05
         [Fact]
         public void PollingShowsEachMeterInTurnAndMovesOnFromASilentOne()
         {
@@ -112,7 +110,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J06
         [Fact]
         public void ClickingAPanelSelectsItAndShowsItsTypesViewWithItsValues()
         {
@@ -139,7 +136,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J07
         [Fact]
         public void EachMeterTypeButtonAndMainViewBringTheirViewToTheFront()
         {
@@ -162,7 +158,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J08
         [Fact]
         public void TrafficWindowShowsFramesInEachFormatHoldsAndLimitsItsLines()
         {
@@ -207,7 +202,6 @@ namespace DalvoNia.Tests
             return Ui.Get<TextBox>(dlg, "tboxTranslatedValue").Text;
         }
 
-        // J09
         [Fact]
         public void ManualPollSendsDecimalAndHexRequestsAndDecodesTheReply()
         {

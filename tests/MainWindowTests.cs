@@ -17,7 +17,6 @@ namespace DalvoNia.Tests
             using (FileStream fs = File.OpenRead(strFile)) return (T)new BinaryFormatter().Deserialize(fs);
         }
 
-        // J01
         [Fact]
         public void StartWritesDefaultFilesAndLaysOutTheWindow()
         {
@@ -58,7 +57,6 @@ namespace DalvoNia.Tests
             Ui.Click(form1, "AddMeter");
         }
 
-        // J02
         [Fact]
         public void RegisteredMetersAreSavedAndGetSortedPanels()
         {
@@ -116,7 +114,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J12
         [Fact]
         public void TheLinkHandsItsLinkDataToTheSystem()
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace DalvoNia.Tests
 {
-    // J13: the ultrasonic meter is slave 10 of stubs/meters.txt.
+    // The ultrasonic meter is slave 10 of stubs/meters.txt.
     public class UltrasonicTests
     {
         static Form1 StartWithMeter()

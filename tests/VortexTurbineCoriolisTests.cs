@@ -53,7 +53,6 @@ namespace DalvoNia.Tests
             Ui.Get<Button>(setup, strButton).PerformClick();
         }
 
-        // J19
         [Fact]
         public void VortexPollShowsFlowAndTotalWithTheirUnits()
         {
@@ -67,7 +66,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J20
         [Fact]
         public void TurbinePollShowsFlowAndTotalWithTheirUnits()
         {
@@ -80,7 +78,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J21
         [Fact]
         public void CoriolisPollShowsItsSixValuesWithTheirUnits()
         {
@@ -98,7 +95,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J19 setup
         [Fact]
         public void VortexSetupReadFillsTheFormFromItsBlocks()
         {
@@ -169,7 +165,6 @@ namespace DalvoNia.Tests
             });
         }
 
-        // J21 setup
         [Fact]
         public void CoriolisSetupReadShowsCoilsRegistersAndFloats()
         {
