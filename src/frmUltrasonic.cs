@@ -294,23 +294,23 @@ namespace DalvoNia
         {
             // Variables for Getting Data Updates
             ushort regAddr = 1;     // Starts from 1
-            // 42 registers of 2 bytes each fill the 84-byte balun buffer. Every offset below must
-            // stay within those 84 bytes, or Array.Copy throws.
+            // 42 registers of 2 bytes each fill the 84-byte baRawData buffer. Every offset below
+            // must stay within those 84 bytes, or Array.Copy throws.
             ushort regSize = 42;    // Total item read
             Int16 regInt = 0;
             byte[] dataInBytes = new byte[0]; // gather info and store meter reading
-            byte[] balun = new byte[regSize*2];
+            byte[] baRawData = new byte[regSize*2];
             int nBAIndex = 0;
             int nRegAddrSize = 0;
 
             // Read Updates from Remote Equipment
-            if (form1inthisClass.MODBUSRead((byte)equipparam.NetID, 0x03, regAddr, regSize, ref balun))
+            if (form1inthisClass.MODBUSRead((byte)equipparam.NetID, 0x03, regAddr, regSize, ref baRawData))
             {
                 // #1 Uint reading - FlowRate
                 nBAIndex = 0;
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 // The meter sends each register pair high byte first. Reversing all four bytes
                 // puts them in the little-endian order BitConverter expects on x86, so 0x41 0xAC
                 // 0xF5 0xC3 becomes C3 F5 AC 41, about 21.62f.
@@ -323,7 +323,7 @@ namespace DalvoNia
                 // #6 Float reading - EFR
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.EFR = BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -331,7 +331,7 @@ namespace DalvoNia
                 // #2 Float reading - Flow Velocity
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.FlowVelocity = BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -339,7 +339,7 @@ namespace DalvoNia
                 // #3 Int Reading - Totalizer Unit,Pulse Value,Pulse Time
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 // These two registers are skipped over without being stored.
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -349,7 +349,7 @@ namespace DalvoNia
                 //Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 // This 4-byte block is passed to long_normal without the byte reversal used for
                 // the floats.
                 equipparam.VolumeFTP = form1inthisClass.long_normal(dataInBytes);
@@ -358,7 +358,7 @@ namespace DalvoNia
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 // The float part is added on top of the long_normal result, so VolumeFTP holds the
                 // sum of both blocks.
@@ -370,14 +370,14 @@ namespace DalvoNia
                 // Long
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 equipparam.VolumeFTN = form1inthisClass.long_normal(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 // This float is copied and reversed but not stored. Only the offset advance
                 // matters for the fields that follow.
@@ -387,14 +387,14 @@ namespace DalvoNia
                 // Long
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 equipparam.ETP = form1inthisClass.long_normal(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
@@ -402,14 +402,14 @@ namespace DalvoNia
                 // Long
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 equipparam.ETN = form1inthisClass.long_normal(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
@@ -417,14 +417,14 @@ namespace DalvoNia
                 // Long
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 equipparam.VolumeFT = form1inthisClass.long_normal(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.VolumeFT += BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -433,14 +433,14 @@ namespace DalvoNia
                 // Long
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 equipparam.ET = form1inthisClass.long_normal(dataInBytes);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
 
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.ET += BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -449,7 +449,7 @@ namespace DalvoNia
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.T1 = BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -458,7 +458,7 @@ namespace DalvoNia
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.T2 = BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -467,7 +467,7 @@ namespace DalvoNia
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.T3 = BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -476,7 +476,7 @@ namespace DalvoNia
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.T4 = BitConverter.ToSingle(dataInBytes, 0);
                 nBAIndex = nBAIndex + nRegAddrSize * 2;
@@ -485,7 +485,7 @@ namespace DalvoNia
                 // Float
                 nRegAddrSize = 2;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 equipparam.T5 = BitConverter.ToSingle(dataInBytes, 0);
                 // After T5 the offset stands at the end of the data this method uses from the
@@ -506,16 +506,16 @@ namespace DalvoNia
             // Read Updates from Remote Equipment -- 
             regAddr = 1436;     // Starts from 1436
             regSize = 6;        // Total item read
-            balun = new byte[regSize * 2];
+            baRawData = new byte[regSize * 2];
             nBAIndex = 0;
             nRegAddrSize = 0;
 
-            if (form1inthisClass.MODBUSRead((byte)equipparam.NetID, 0x03, regAddr, regSize, ref balun))
+            if (form1inthisClass.MODBUSRead((byte)equipparam.NetID, 0x03, regAddr, regSize, ref baRawData))
             {
                 nBAIndex = 0;
                 nRegAddrSize = 1;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 // The first register is read into regInt, but the flow-rate and energy-rate units
                 // are always set to fixed strings regardless of its value.
@@ -528,7 +528,7 @@ namespace DalvoNia
                 // 1/0
                 nRegAddrSize = 1;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 regInt = System.BitConverter.ToInt16(dataInBytes, 0);
                 // Codes outside 0..7 leave VolumeFTUnit at its previous value.
@@ -572,7 +572,7 @@ namespace DalvoNia
                 // 2/1
                 nRegAddrSize = 1;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 regInt = System.BitConverter.ToInt16(dataInBytes, 0);
                 float PulseValue = 0;
@@ -618,7 +618,7 @@ namespace DalvoNia
                 // 3/2
                 nRegAddrSize = 1;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 regInt = System.BitConverter.ToInt16(dataInBytes, 0);
                 float PulseTime = 0;
@@ -675,7 +675,7 @@ namespace DalvoNia
                 // 4/3
                 nRegAddrSize = 1;
                 dataInBytes = new byte[nRegAddrSize * 2];
-                System.Array.Copy(balun, nBAIndex, dataInBytes, 0, dataInBytes.Length);
+                System.Array.Copy(baRawData, nBAIndex, dataInBytes, 0, dataInBytes.Length);
                 System.Array.Reverse(dataInBytes);
                 regInt = System.BitConverter.ToInt16(dataInBytes, 0);
 
