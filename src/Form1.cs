@@ -1962,14 +1962,14 @@ namespace DalvoNia
             byte[] checksum = new byte[2];
 
             message[0] = address;	        // address
-            message[1] = (byte)type;			    // type
+            message[1] = type;			    // type
             message[2] = (byte)(start >> 8);	// start Hi
             message[3] = (byte)start;		    // start Lo
             message[4] = (byte)(registers >> 8);	// registers Hi
             message[5] = (byte)registers;		// registers Lo
             MODBUSGetCRC(message, ref checksum);
-            message[message.Length - 2] = (byte)checksum[0];		// CRC L
-            message[message.Length - 1] = (byte)checksum[1];		// CRC
+            message[message.Length - 2] = checksum[0];		// CRC L
+            message[message.Length - 1] = checksum[1];		// CRC
         }
 
 
