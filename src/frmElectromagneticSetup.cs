@@ -92,8 +92,8 @@ namespace DalvoNia
             pBuf = new byte[regQty * 2];
             psn = 0;
             valLen = 0;
-            // The slave address is the selected network ID parsed as a byte; it was checked above.
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), funcCode, regAddr, regQty, ref pBuf))
+            // The slave address is the selected network ID, parsed as a byte above.
+            if (form1inthisClass.MODBUSRead(netID, funcCode, regAddr, regQty, ref pBuf))
             {
                 valLen = 1; // 2bytes
                 pABuf = new byte[valLen * 2];
@@ -113,7 +113,7 @@ namespace DalvoNia
             pBuf = new byte[regQty * 2];
             psn = 0;
             valLen = 0;
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), funcCode, regAddr, regQty, ref pBuf))
+            if (form1inthisClass.MODBUSRead(netID, funcCode, regAddr, regQty, ref pBuf))
             {
                 valLen = 1; // 2bytes
                 pABuf = new byte[valLen * 2];
@@ -174,7 +174,7 @@ namespace DalvoNia
                     iVal = Convert.ToInt16(cbox.SelectedIndex);
                 }
                 pBuf = form1inthisClass.ShortTo2Bytes(iVal);
-                form1inthisClass.MODBUSWriteSingleRegister((byte)Convert.ToInt16(cboxNetID.Text), 6, regDec, regQty, pBuf);
+                form1inthisClass.MODBUSWriteSingleRegister(netID, 6, regDec, regQty, pBuf);
             }
             else // regQty == 2 // 4Bytes
             {
@@ -185,7 +185,7 @@ namespace DalvoNia
                     return;
                 }
                 pBuf = form1inthisClass.FloatTo4BytesIEEE(fVal);
-                form1inthisClass.MODBUSWriteMultipleRegisters((byte)Convert.ToInt16(cboxNetID.Text), 16, regDec, regQty, pBuf);
+                form1inthisClass.MODBUSWriteMultipleRegisters(netID, 16, regDec, regQty, pBuf);
             }
         }
     }

@@ -86,8 +86,8 @@ namespace DalvoNia
             int nStartingByte = 0;
 
             int nByte = 0;
-            // The selected network ID text was checked above to parse as a byte (0 to 255).
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), (int)FUNCTION_CODE.READ_HOLDING_REGISTER, nModbusRegStartingAddress, nRegCount, ref ReadBuffer) == true)
+            // The slave address is the selected network ID, parsed as a byte (0 to 255) above.
+            if (form1inthisClass.MODBUSRead(netID, (int)FUNCTION_CODE.READ_HOLDING_REGISTER, nModbusRegStartingAddress, nRegCount, ref ReadBuffer) == true)
             {
                 nByte = 0x1;
                 aBits = new byte[nByte * 2];
@@ -318,7 +318,7 @@ namespace DalvoNia
 
                 aValue = form1inthisClass.ShortTo2Bytes(sValue);
 
-                form1inthisClass.MODBUSWriteSingleRegister((Byte)Convert.ToInt16(cboxNetID.Text), (int)FUNCTION_CODE.WRITE_HOLDING_REGISTER, decAddr, qantity, aValue);
+                form1inthisClass.MODBUSWriteSingleRegister(netID, (int)FUNCTION_CODE.WRITE_HOLDING_REGISTER, decAddr, qantity, aValue);
             }
             else
             {
@@ -331,7 +331,7 @@ namespace DalvoNia
                 }
 
                 aValue = form1inthisClass.FloatTo4BytesIEEE(fValue);
-                form1inthisClass.MODBUSWriteMultipleRegisters((Byte)Convert.ToInt16(cboxNetID.Text), (int)FUNCTION_CODE.WRITE_HOLDING_REGISTER, decAddr, qantity, aValue);
+                form1inthisClass.MODBUSWriteMultipleRegisters(netID, (int)FUNCTION_CODE.WRITE_HOLDING_REGISTER, decAddr, qantity, aValue);
             }
 
             

@@ -96,7 +96,7 @@ namespace DalvoNia
             // The first block reads 0x20 registers starting at 0x03E8, so it covers
             // 0x03E8..0x0407. Fields are consumed in strict address order by advancing cnt two
             // bytes per register, so a skipped register must still move cnt forward.
-            if (form1inthisClass.MODBUSRead(System.Convert.ToByte(cboxNetID.Text.ToString()), 0x04, startAddress, quantity, ref buffer))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, startAddress, quantity, ref buffer))
             {
                 
                 //0x03E8 (C01) Warm-up Time (1～99)
@@ -253,7 +253,7 @@ namespace DalvoNia
 
             // Each block is read independently, so a failed read leaves its controls unchanged
             // while the other blocks still fill.
-            if (form1inthisClass.MODBUSRead(System.Convert.ToByte(cboxNetID.Text.ToString()), 0x04, startAddress, quantity, ref buffer))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, startAddress, quantity, ref buffer))
             {
                 
 
@@ -362,7 +362,7 @@ namespace DalvoNia
 
             // Float block: each value takes two registers and is decoded by floatIEEE from four
             // bytes. 0x20 registers here cover 0x07D0..0x07EF.
-            if (form1inthisClass.MODBUSRead(System.Convert.ToByte(cboxNetID.Text.ToString()), 0x04, startAddress, quantity, ref buffer))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, startAddress, quantity, ref buffer))
             {
                 
                 //0x07D0 (D001) Flow Span
@@ -498,7 +498,7 @@ namespace DalvoNia
             cnt = 0;
             length = 0;
 
-            if (form1inthisClass.MODBUSRead(System.Convert.ToByte(cboxNetID.Text.ToString()), 0x04, startAddress, quantity, ref buffer))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, startAddress, quantity, ref buffer))
             {
                 //0x07F0 (D017) Pulse Output Factor
                 length = 2;
@@ -537,7 +537,7 @@ namespace DalvoNia
             cnt = 0;
             length = 0;
 
-            if (form1inthisClass.MODBUSRead(System.Convert.ToByte(cboxNetID.Text.ToString()), 0x04, startAddress, quantity, ref buffer))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, startAddress, quantity, ref buffer))
             {
                 //0x080A (D030) STD Temperature
                 length = 2;
@@ -628,7 +628,7 @@ namespace DalvoNia
                 }
                 tempB = form1inthisClass.ShortTo2Bytes(num2);
 
-                form1inthisClass.MODBUSWriteSingleRegister((byte)Convert.ToInt16(cboxNetID.Text), 0x10, Dec, Qty, tempB);
+                form1inthisClass.MODBUSWriteSingleRegister(netID, 0x10, Dec, Qty, tempB);
             }
             else
             {
@@ -642,7 +642,7 @@ namespace DalvoNia
                 // The four bytes go out unreversed, in the order FloatTo4BytesIEEE produces them,
                 // across Qty = 2 registers.
                 tempB = form1inthisClass.FloatTo4BytesIEEE(num);
-                form1inthisClass.MODBUSWriteMultipleRegisters((byte)Convert.ToInt16(cboxNetID.Text), 0x10, Dec, Qty, tempB);
+                form1inthisClass.MODBUSWriteMultipleRegisters(netID, 0x10, Dec, Qty, tempB);
             }
         }
     }

@@ -102,7 +102,7 @@ namespace DalvoNia
 
             // The address text must parse as a byte (0–255). Each block's read is independent. A
             // failed block leaves its controls unchanged, and the remaining blocks are still read.
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
+            if (form1inthisClass.MODBUSRead(bNetID, 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
             {
                 iNoOfRegsPerRow = 1;
                 baResult = new byte[iNoOfRegsPerRow * 2];
@@ -246,7 +246,7 @@ namespace DalvoNia
             iStarted = 0;
             iNoOfRegsPerRow = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
+            if (form1inthisClass.MODBUSRead(bNetID, 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
             {
                 iNoOfRegsPerRow = 1;
                 baResult = new byte[iNoOfRegsPerRow * 2];
@@ -350,7 +350,7 @@ namespace DalvoNia
             iStarted = 0;
             iNoOfRegsPerRow = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
+            if (form1inthisClass.MODBUSRead(bNetID, 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
             {
                 iNoOfRegsPerRow = 2;
                 baResult = new byte[iNoOfRegsPerRow * 2];
@@ -479,7 +479,7 @@ namespace DalvoNia
             iStarted = 0;
             iNoOfRegsPerRow = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
+            if (form1inthisClass.MODBUSRead(bNetID, 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
             {
                 iNoOfRegsPerRow = 2;
                 baResult = new byte[iNoOfRegsPerRow * 2];
@@ -522,7 +522,7 @@ namespace DalvoNia
             iStarted = 0;
             iNoOfRegsPerRow = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
+            if (form1inthisClass.MODBUSRead(bNetID, 4, uAddress, uMaxNoOfRegs, ref baRawData) == true)
             {
                 iNoOfRegsPerRow = 2;
                 baResult = new byte[iNoOfRegsPerRow * 2];
@@ -613,7 +613,7 @@ namespace DalvoNia
                     iValue = (Int16)cbox.SelectedIndex;
 
                 baValue = form1inthisClass.ShortTo2Bytes(iValue);
-                form1inthisClass.MODBUSWriteSingleRegister((byte)Convert.ToInt16(cboxNetID.Text), 16, iDec, iQty, baValue);
+                form1inthisClass.MODBUSWriteSingleRegister(bNetID, 16, iDec, iQty, baValue);
             }
             else
             {
@@ -626,7 +626,7 @@ namespace DalvoNia
 
                 baValue = form1inthisClass.FloatTo4BytesIEEE(fValue);
                 // The four IEEE bytes fill the two registers starting at iDec.
-                form1inthisClass.MODBUSWriteMultipleRegisters((byte)Convert.ToInt16(cboxNetID.Text), 16, iDec, iQty, baValue);
+                form1inthisClass.MODBUSWriteMultipleRegisters(bNetID, 16, iDec, iQty, baValue);
             }
 
         }

@@ -107,7 +107,7 @@ namespace DalvoNia
 
             // Only a failure on this first block aborts the whole read. Failures on later blocks
             // are skipped silently, and those fields keep their old text.
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //2000
                 SP = 0;
@@ -295,7 +295,7 @@ namespace DalvoNia
             SP = 0;
             Byte_Length = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //200A
                 Byte_Length = 2;
@@ -346,7 +346,7 @@ namespace DalvoNia
             SP = 0;
             Byte_Length = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //2014
                 Byte_Length = 2;
@@ -410,7 +410,7 @@ namespace DalvoNia
             SP = 0;
             Byte_Length = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //2020
                 Byte_Length = 1;
@@ -487,7 +487,7 @@ namespace DalvoNia
             SP = 0;
             Byte_Length = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //2028
                 Byte_Length = 2;
@@ -537,7 +537,7 @@ namespace DalvoNia
             SP = 0;
             Byte_Length = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //2032
                 Byte_Length = 2;
@@ -574,7 +574,7 @@ namespace DalvoNia
             SP = 0;
             Byte_Length = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //203B
                 Byte_Length = 1;
@@ -653,7 +653,7 @@ namespace DalvoNia
             SP = 0;
             Byte_Length = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //2045
                 Byte_Length = 1;
@@ -692,7 +692,7 @@ namespace DalvoNia
             tmp2 = "";
             SP = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //2400
                 Byte_Length = 2;
@@ -741,7 +741,7 @@ namespace DalvoNia
             tmp2 = "";
             SP = 0;
 
-            if (form1inthisClass.MODBUSRead(Convert.ToByte(cboxNetID.Text.ToString()), 0x04, StartAddr, NofP, ref response))
+            if (form1inthisClass.MODBUSRead(netID, 0x04, StartAddr, NofP, ref response))
             {
                 //240A
                 Byte_Length = 2;
@@ -1001,7 +1001,7 @@ namespace DalvoNia
 
                 // Single-register writes also go out with function code 0x10 and the quantity from
                 // the label.
-                form1inthisClass.MODBUSWriteSingleRegister((byte)Convert.ToInt16(cboxNetID.Text), 0x10, Addr, Qty, b);
+                form1inthisClass.MODBUSWriteSingleRegister(netID, 0x10, Addr, Qty, b);
             }
             else
             {
@@ -1015,7 +1015,7 @@ namespace DalvoNia
                 // The float's four bytes are passed as is, without the reversal used for the
                 // 16-bit case.
                 byte[] b = form1inthisClass.FloatTo4Bytes(WriteF);
-                form1inthisClass.MODBUSWriteMultipleRegisters((byte)Convert.ToInt16(cboxNetID.Text), 0x10, Addr, Qty, b);
+                form1inthisClass.MODBUSWriteMultipleRegisters(netID, 0x10, Addr, Qty, b);
             }
         }
     }
