@@ -83,7 +83,7 @@ namespace System.Data.SqlClient
                 {
                     connSchema.Open();
                     if (Convert.ToInt64(new SqliteCommand("SELECT count(*) FROM sqlite_master", connSchema).ExecuteScalar()) == 0)
-                        new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CSDB.sql")), connSchema).ExecuteNonQuery();
+                        new SqliteCommand(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(SqliteStandIn).Assembly.Location), "CSDB.sql")), connSchema).ExecuteNonQuery();
                 }
             };
             return conn;

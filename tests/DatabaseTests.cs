@@ -19,7 +19,7 @@ namespace DalvoNia.Tests
         /// <summary>The SQL Express log is |DataDirectory|\CSDB.mdf (shared by all tests), the Access log CSDB.MDB in the working directory.</summary>
         static string DbFile(LogDBType dbType)
         {
-            return dbType == LogDBType.SQLExpress ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CSDB.mdf") : "CSDB.MDB";
+            return dbType == LogDBType.SQLExpress ? Path.Combine(Ui.BinDir, "CSDB.mdf") : "CSDB.MDB";
         }
 
         static string Table(LogDBType dbType)

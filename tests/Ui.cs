@@ -21,8 +21,16 @@ namespace DalvoNia.Tests
     {
         static readonly BlockingCollection<Action> s_Queue = new BlockingCollection<Action>();
 
+        /// <summary>
+        /// The test build's folder, which holds DalvoNia.exe and its files: the program's folder and |DataDirectory|.
+        /// The tests run in the test host's own domain (xunit.runner.json), as Mono can crash unloading a domain
+        /// that used Windows Forms, so the domain's base is the host's folder.
+        /// </summary>
+        public static readonly string BinDir = Path.GetDirectoryName(typeof(Ui).Assembly.Location);
+
         static Ui()
         {
+            AppDomain.CurrentDomain.SetData("DataDirectory", BinDir);
             Thread thread = new Thread(() => { foreach (Action action in s_Queue.GetConsumingEnumerable()) action(); });
             thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
@@ -215,7 +223,7 @@ namespace DalvoNia.Tests
         /// <summary>Path of a file in the repository (tests run from tests/bin/...).</summary>
         public static string RepoPath(params string[] parts)
         {
-            string strDir = AppDomain.CurrentDomain.BaseDirectory;
+            string strDir = BinDir;
             while (!File.Exists(Path.Combine(strDir, "DalvoNia.csproj"))) strDir = Path.GetDirectoryName(strDir.TrimEnd('/'));
             return Path.Combine(new[] { strDir }.Concat(parts).ToArray());
         }
