@@ -70,7 +70,8 @@ namespace DalvoNia
         private void GetADCData_KM6015(ref EquipParameters equipparam) 
         {
             int[] ADC = new int[(System.Convert.ToInt32(21))];
-            Read_KM6015(System.Convert.ToByte(1), 130, 8, ref ADC);
+            // A failed read leaves T3 and T4 as they were.
+            if (!Read_KM6015(System.Convert.ToByte(1), 130, 8, ref ADC)) return;
 
             // Raw counts are mapped linearly from 13107..65535 onto 0..150 ℃. For example, a
             // reading of 39321 gives (39321 − 13107) × 150 / 52428 = 75 ℃. Counts below 13107 give

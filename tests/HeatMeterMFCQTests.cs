@@ -100,9 +100,17 @@ namespace DalvoNia.Tests
                 Assert.True(dialog.IsDisposed);
 
                 Ui.PollOnce(form1);
-                view.m_SP_KM6015.Close();
                 Assert.Equal("75.00℃", view.lblT3.Text);
                 Assert.Equal("50.00℃", view.lblT4.Text);
+
+                // a module that stops answering (a line with nothing behind it) leaves T3 and T4 as they were
+                view.m_SP_KM6015.Close();
+                view.m_SP_KM6015.PortName = "/dev/ptmx";
+                view.m_SP_KM6015.Open();
+                Ui.PollOnce(form1);
+                Assert.Equal("75.00℃", view.lblT3.Text);
+                Assert.Equal("50.00℃", view.lblT4.Text);
+                view.m_SP_KM6015.Close();
             });
         }
 
