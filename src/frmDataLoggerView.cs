@@ -769,8 +769,8 @@ namespace DalvoNia
         }
 
         /// <summary>
-        /// Returns the first unit from the list that appears after position 0 in the value, or ""
-        /// if none matches.
+        /// Returns the first unit from the list that appears after position 0 in the value, or, if
+        /// none matches, the text after the number.
         /// </summary>
         string FindUnit(string strValue)
         {
@@ -787,7 +787,7 @@ namespace DalvoNia
                 if (strValue.IndexOf(str) > 0)
                     return str;
             }
-            return "";
+            return strValue.TrimStart("0123456789.-x ".ToCharArray());
         }
 
         /// <summary>

@@ -459,7 +459,8 @@ namespace DalvoNia
                     return strOneFlow;
             }
 
-            return "";
+            // A unit that is not in the list is the text after the number.
+            return strValue.TrimStart("0123456789.-x ".ToCharArray());
         }
 
         private struct Headers

@@ -183,7 +183,8 @@ namespace DalvoNia.Tests
 
         // The parsing rules both grids rest on: the end of the text closes the last block as a blank
         // line does, and a reading type first met in a later block gets its column then (earlier rows
-        // stay empty), also when that block is no longer than an earlier one.
+        // stay empty), also when that block is no longer than an earlier one; a unit that is not in the
+        // unit list is taken as the text after the number.
         [Fact]
         public void GridsKeepTheLastBlockAndAddColumnsFromLaterBlocks()
         {
@@ -193,21 +194,23 @@ namespace DalvoNia.Tests
                 frmDownloadHA frmHA = new frmDownloadHA(form1);
                 frmHA.m_strRawData = "24-03-01 10:00:00\r\nSYS: R\r\nFlow 1.5m3/h\r\n\r\n" +
                     "24-03-01 11:00:00\r\nSYS: R\r\nFlow 2.5m3/h\r\nNEG: 5.6\r\n\r\n" +
-                    "24-03-01 12:00:00\r\nSYS: R\r\nFlow 3.5m3/h\r\nPOS: 7.5\r\n";
+                    "24-03-01 12:00:00\r\nSYS: R\r\nFlow 3.5l/d\r\nPOS: 7.5\r\n";
                 frmHA.Show();
                 DataTable table = Ui.Get<DataTable>(frmHA, "m_DataTable");
                 Assert.Equal(new object[] { 1.5f, 2.5f, 3.5f }, table.Rows.Cast<DataRow>().Select(r => r["Flow Rate"]));
+                Assert.Equal(new object[] { "m3/h", "m3/h", "l/d" }, table.Rows.Cast<DataRow>().Select(r => r["Flow Unit"]));
                 Assert.Equal(new object[] { DBNull.Value, 5.6f, DBNull.Value }, table.Rows.Cast<DataRow>().Select(r => r["NEG Total"]));
                 Assert.Equal(new object[] { DBNull.Value, DBNull.Value, 7.5f }, table.Rows.Cast<DataRow>().Select(r => r["POS Total"]));
 
                 File.WriteAllText("log.txt", "24-03-01 10:00:00\r\nFLOW: 1.5m3/h\r\n\r\n" +
                     "24-03-01 11:00:00\r\nFLOW: 2.5m3/h\r\nT1: 40.5\r\n\r\n" +
-                    "24-03-01 12:00:00\r\nFLOW: 3.5m3/h\r\nT2: 30.5\r\n");
+                    "24-03-01 12:00:00\r\nFLOW: 3.5l/d\r\nT2: 30.5\r\n");
                 frmDataLoggerView logger = new frmDataLoggerView(form1);
                 logger.m_StrFileName = "log.txt";
                 logger.Show();
                 table = Ui.Get<DataTable>(logger, "m_DataTable");
                 Assert.Equal(new object[] { 1.5f, 2.5f, 3.5f }, table.Rows.Cast<DataRow>().Select(r => r["Flow Rate"]));
+                Assert.Equal(new object[] { "m3/h", "m3/h", "l/d" }, table.Rows.Cast<DataRow>().Select(r => r["Flow Unit"]));
                 Assert.Equal(new object[] { DBNull.Value, 40.5f, DBNull.Value }, table.Rows.Cast<DataRow>().Select(r => r["T1 (℃)"]));
                 Assert.Equal(new object[] { DBNull.Value, DBNull.Value, 30.5f }, table.Rows.Cast<DataRow>().Select(r => r["T2 (℃)"]));
             });
