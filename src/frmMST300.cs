@@ -363,10 +363,11 @@ namespace DalvoNia
 
                 try
                 {
-                    // The first line, the p reply, is skipped; only the second line, the u reply,
-                    // selects the units.
+                    // The first line, the p reply, is the flow rate; the second, the u reply,
+                    // selects the units; the third, the t reply, is the total.
                     idx_ = strReceived.IndexOf("\r\n");
                     str_tempVal = strReceived.Substring(0, idx_);
+                    equipparam.VolumeFlowRate = Convert.ToSingle(str_tempVal);
                     strReceived = strReceived.Remove(0, strReceived.IndexOf("\r\n") + 2);
 
                     idx_ = strReceived.IndexOf("\r\n");
@@ -514,11 +515,12 @@ namespace DalvoNia
 
                     idx_ = strReceived.IndexOf("\r\n");
                     str_tempVal = strReceived.Substring(0, idx_);
+                    equipparam.VolumeFT = Convert.ToSingle(str_tempVal);
                 }
                 catch
                 {
                     // A missing "\r\n" makes IndexOf return -1, Substring throws, and the poll
-                    // reports failure.
+                    // reports failure, as does a value that is not a number.
                     return false;
                 }
             }
