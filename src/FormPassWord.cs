@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
@@ -18,6 +19,7 @@ namespace DalvoNia
         /// </summary>
         private CultureInfo m_CulInf;
         private ResourceManager m_ResMan;
+        private string m_strPassword;
 
         public FormPassWord()
         {
@@ -31,13 +33,15 @@ namespace DalvoNia
             Thread.CurrentThread.CurrentUICulture = m_CulInf;
 
             m_ResMan = new ResourceManager("DalvoNia.Resources.Res", Assembly.GetExecutingAssembly());
+            // The password is the "Password" setting in the program's config file, DalvoNia.exe.config.
+            m_strPassword = ConfigurationManager.OpenExeConfiguration(Assembly.GetExecutingAssembly().Location).AppSettings.Settings["Password"].Value;
 
             InitializeComponent();
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            if (this.tboxPassword.Text == "111111")
+            if (this.tboxPassword.Text == m_strPassword)
             {
                 // The caller checks DialogResult.OK; any other outcome leaves the form open or
                 // cancels.
@@ -63,7 +67,7 @@ namespace DalvoNia
             // Char 13 is Enter, so pressing Enter in the box does the same check as the OK button.
             if (e.KeyChar == (char)13)
             {
-                if (tboxPassword.Text == "111111")
+                if (tboxPassword.Text == m_strPassword)
                 {
                     this.DialogResult = DialogResult.OK;
                     this.Close();

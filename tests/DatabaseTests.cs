@@ -232,12 +232,22 @@ namespace DalvoNia.Tests
                 Ui.Get<Button>(view, "btnShowAllData").PerformClick();
                 Button btnDelete = Ui.Get<Button>(view, "btnDelete");
                 int nAfterWrong = -1;
-                List<string> messages = Ui.WithDialogs(() =>
+                // the password is a setting of the program's config file: once it is changed there,
+                // the shipped one is refused
+                string strConfig = Path.Combine(Ui.BinDir, "DalvoNia.exe.config");
+                string strText = File.ReadAllText(strConfig);
+                File.WriteAllText(strConfig, strText.Replace("\"111111\"", "\"222222\""));
+                List<string> messages;
+                try
                 {
-                    btnDelete.PerformClick();
-                    nAfterWrong = LoggedMeters(LogDBType.MS_Access).Length;
-                    btnDelete.PerformClick();
-                }, Password("123456"), Password("111111"));
+                    messages = Ui.WithDialogs(() =>
+                    {
+                        btnDelete.PerformClick();
+                        nAfterWrong = LoggedMeters(LogDBType.MS_Access).Length;
+                        btnDelete.PerformClick();
+                    }, Password("111111"), Password("222222"));
+                }
+                finally { File.WriteAllText(strConfig, strText); }
 
                 Assert.Equal(new[] { Ui.Res(form1, "String5") }, messages);
                 Assert.Equal(1, nAfterWrong);
